@@ -772,13 +772,13 @@ internal partial class Module1
       int x2,
       int y2)
     {
-        // Selection operations use the AIS_InteractiveContext handle at byte offset 8 instead;
+        // Selection operations use the AIS_InteractiveContext handle at byte offset 12 instead;
         // they are skipped when that handle is null.
         if (bmr(
-                (Handle_Standard_Transient*)((byte*)a + 8)) == 0)
+                (Handle_Standard_Transient*)((byte*)a + 12)) == 0)
         {
             egy(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)),
+              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               x1,
               y1,
               x2,
@@ -791,10 +791,10 @@ internal partial class Module1
     internal unsafe static void dce(TALRAVIOKernel* a)
     {
         if (bmr(
-                (Handle_Standard_Transient*)((byte*)a + 8)) == 0)
+                (Handle_Standard_Transient*)((byte*)a + 12)) == 0)
         {
             egy(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)),
+              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               1u);
         }
         return;
@@ -804,12 +804,12 @@ internal partial class Module1
         // Both handles are tested because the context call also receives the view handle at offset
         // 4; a null view would otherwise be passed into the context.
         if (bmr(
-                (Handle_Standard_Transient*)((byte*)a + 8)) == 0 &&
+                (Handle_Standard_Transient*)((byte*)a + 12)) == 0 &&
               bmr(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
             egx(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)),
+              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               x,
               y,
               (Handle_V3d_View*)((byte*)a + 4));
@@ -824,12 +824,12 @@ internal partial class Module1
       int y2)
     {
         if (bmr(
-                (Handle_Standard_Transient*)((byte*)a + 8)) == 0 &&
+                (Handle_Standard_Transient*)((byte*)a + 12)) == 0 &&
               bmr(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
             egw(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)),
+              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               x1,
               y1,
               x2,
@@ -843,10 +843,10 @@ internal partial class Module1
     {
         // This overload tests only the context handle, since no view is passed to egw here.
         if (bmr(
-                (Handle_Standard_Transient*)((byte*)a + 8)) == 0)
+                (Handle_Standard_Transient*)((byte*)a + 12)) == 0)
         {
             egw(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)),
+              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               1u);
         }
         return;
@@ -854,10 +854,10 @@ internal partial class Module1
     internal unsafe static void dci(TALRAVIOKernel* a)
     {
         if (bmr(
-                (Handle_Standard_Transient*)((byte*)a + 8)) == 0)
+                (Handle_Standard_Transient*)((byte*)a + 12)) == 0)
         {
             ehy(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)));
+              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)));
         }
         return;
     }
@@ -1204,7 +1204,7 @@ internal partial class Module1
         bool g;
         // A null context gives false without calling into the kernel.
         if (bmr(
-                (Handle_Standard_Transient*)((byte*)a + 8)) != 0)
+                (Handle_Standard_Transient*)((byte*)a + 12)) != 0)
         {
             g = false;
         }
@@ -1212,9 +1212,9 @@ internal partial class Module1
         {
             // ego is called before egm, so the value egm returns reflects the state left by ego.
             ego(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)));
+              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)));
             if (egm(
-                  dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8))) != 0)
+                  dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12))) != 0)
             {
                 b = 1;
             }
@@ -1259,14 +1259,14 @@ internal partial class Module1
         return;
     }
     /// <summary>
-    /// Unlike the other TALRAVIOKernel entry points, the context handle at offset 8 is not tested
+    /// Unlike the other TALRAVIOKernel entry points, the context handle at offset 12 is not tested
     /// here, so the caller must ensure the context exists before calling. myWidth is not read, and
     /// the result is always 1.
     /// </summary>
     internal unsafe static int dfx(TALRAVIOKernel* a, int myWidth)
     {
         eco(
-          dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)),
+          dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
           1u,
           1u,
           0u,
@@ -1274,7 +1274,7 @@ internal partial class Module1
         // Runs after eco so that face is the shape type in effect once the preceding eco call has
         // taken effect.
         ecn(
-          dnv((Handle_AIS_InteractiveContext*)((byte*)a + 8)),
+          dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
           TopAbs_ShapeEnum.TopAbs_FACE);
         int b = 1;
         return b;

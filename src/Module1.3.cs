@@ -275,12 +275,12 @@ internal unsafe partial class Module1
     }
     /// <summary>
     /// Two shapes count as the same only when both the leading handle comparison and the location
-    /// at byte offset 4 match. &amp;&amp; short-circuits, so the locations are not compared when
+    /// at byte offset 8 match. &amp;&amp; short-circuits, so the locations are not compared when
     /// the handles already differ.
     /// </summary>
     internal static uint dmc( TopoDS_Shape* self, TopoDS_Shape* other ) {
         uint same;
-        if ( bmm( (Handle_Standard_Transient*)self, (Handle_Standard_Transient*)other ) != 0 && dmb( (TopLoc_Location*)( (byte*)self + 4 ), (TopLoc_Location*)( (byte*)other + 4 ) ) != 0u ) {
+        if ( bmm( (Handle_Standard_Transient*)self, (Handle_Standard_Transient*)other ) != 0 && dmb( (TopLoc_Location*)( (byte*)self + 8 ), (TopLoc_Location*)( (byte*)other + 8 ) ) != 0u ) {
             same = 1u;
         } else {
             same = 0u;
@@ -609,7 +609,7 @@ internal unsafe partial class Module1
     /// Without arguments the direction is initialised to (1,0,0).
     /// </summary>
     internal static gp_Dir* bds( gp_Dir* self ) {
-        bde( (gp_XYZ*)( self ), 1.0d, 0.0d, 0.0d );
+        dot( (gp_XYZ*)( self ), 1.0d, 0.0d, 0.0d );
         return self;
     }
     internal static TopoDS_Face* brn( TopoDS_Face* self ) {
@@ -671,7 +671,7 @@ internal unsafe partial class Module1
         return self;
     }
     internal static gp_Vec* bdz( gp_Vec* self, double Xv, double Yv, double Zv ) {
-        bde( (gp_XYZ*)( self ), Xv, Yv, Zv );
+        dot( (gp_XYZ*)( self ), Xv, Yv, Zv );
         return self;
     }
     internal static double dow( gp_Pnt2d* self ) {

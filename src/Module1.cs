@@ -11,7 +11,7 @@ internal unsafe partial class Module1
         // Assignment goes through the base driver-handle form after casting both sides; the typed
         // handle is returned so assignments can chain. Every driver-handle pair below follows this
         // shape.
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -43,7 +43,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_SloDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_EliDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -97,7 +97,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_MirDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -124,7 +124,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_OffDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -151,7 +151,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_ExtDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -178,7 +178,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_RevDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -205,7 +205,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_SwepDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -232,7 +232,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_FaceDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -712,7 +712,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_CliDriver* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -762,7 +762,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_DrafDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -887,7 +887,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_EliDriver* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
@@ -975,7 +975,7 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_ExtCutDriverByLabel* aHandle
     )
     {
-        bhq((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 

@@ -1,0 +1,68 @@
+// Stand-in for the C++/CLI start-up of the module (its runtime ran the module's per-process
+// initialisers on first use), for the two C runtime functions it calls and for the C++ library's
+// std::u, none of which can be had here.
+using System;
+
+namespace d
+{
+    internal class Progress
+    {
+        internal enum State { }
+    }
+}
+
+#pragma warning disable CS8981 // std::u keeps its C++ name
+namespace std
+{
+    internal struct u { }
+}
+
+internal unsafe partial class Module1
+{
+    internal static uint __native_dllmain_reason = uint.MaxValue;
+    internal static uint __native_vcclrit_reason = uint.MaxValue;
+    internal static int __native_startup_state;
+    internal static bool bbq;
+    internal static bool bbs;
+    internal static int bbi;
+    internal static int bay;
+    internal static bool bbd;
+    internal static d.Progress.State bbl;
+    internal static d.Progress.State bbg;
+
+    static Module1()
+    {
+        if (dps())
+        {
+            dpu();
+            dpv();
+            dpw();
+            dpx();
+            dpy();
+            cvm();
+            bbq = true;
+        }
+    }
+
+    /// <summary>The module has per-process initialisers (cvm, dpu..dpy).</summary>
+    internal static bool dpq()
+    {
+        return true;
+    }
+    /// <summary>The module has no native initialisers.</summary>
+    internal static bool dpr()
+    {
+        return false;
+    }
+
+    internal static double fabs(double _X)
+    {
+        var rhs = Math.Abs(_X);
+        return rhs;
+    }
+    internal static double sqrt(double _X)
+    {
+        var rhs = Math.Sqrt(_X);
+        return rhs;
+    }
+}

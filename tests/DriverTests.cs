@@ -1,0 +1,69 @@
+using Xunit;
+
+public unsafe class DriverTests
+{
+    private static T* New<T>(Handle_Standard_Type* type) where T : unmanaged
+    {
+        return (T*)Occt.New(16, type);
+    }
+
+    [Fact]
+    public void DynamicTypeIsTheDriversOwnTypeMadeOnce()
+    {
+        var arc = Module1.TGCADFunction_ArcDriver_Type_();
+        Assert.True(arc == Module1.TGCADFunction_ArcDriver_Type_());
+        Assert.True(Module1.bmj(New<TGCADFunction_ArcDriver>(arc)) == arc);
+        Assert.True(Module1.bnn(null) == Module1.TGCADFunction_ArcDriverByLabel_Type_());
+        Assert.True(Module1.boj(null) == Module1.TGCADFunction_BoxDriver_Type_());
+        Assert.True(Module1.bph(null) == Module1.TGCADFunction_CirDriverByLabel_Type_());
+        Assert.True(Module1.bqg(null) == Module1.TGCADFunction_CliDriver_Type_());
+        Assert.True(Module1.bsa(null) == Module1.TGCADFunction_DrafDriverByLabel_Type_());
+        Assert.True(Module1.bsw(null) == Module1.TGCADFunction_EliDriver_Type_());
+        Assert.True(Module1.btq(null) == Module1.TGCADFunction_EliDriverByLabel_Type_());
+        Assert.False(Module1.bmm((Handle_Standard_Transient*)arc, (Handle_Standard_Transient*)Module1.boj(null)) != 0);
+    }
+
+    [Fact]
+    public void IsKindFindsTheTypeAndItsAncestorsOnly()
+    {
+        var arc = Module1.TGCADFunction_ArcDriver_Type_();
+        var box = Module1.TGCADFunction_BoxDriver_Type_();
+        var driver = New<TGCADFunction_ArcDriver>(arc);
+        Assert.Equal(1u, Module1.bmk(driver, arc));
+        Assert.Equal(1u, Module1.bmk(driver, Module1.TFunction_Driver_Type_()));
+        Assert.Equal(1u, Module1.bmk(driver, Module1.Standard_Transient_Type_()));
+        Assert.Equal(0u, Module1.bmk(driver, box));
+
+        Handle_Standard_Type copy;
+        Module1.bco((Handle_Standard_Transient*)&copy);
+        Module1.bmp(&copy, arc);
+        Assert.Equal(1u, Module1.bmk(driver, &copy));
+    }
+
+    [Fact]
+    public void EachDriversIsKindTellsItsOwnTypeFromAnother()
+    {
+        var unrelated = Module1.TGCADFunction_ArcDriver_Type_();
+        var t = Module1.TGCADFunction_ArcDriverByLabel_Type_();
+        Assert.Equal(1u, Module1.bno(New<TGCADFunction_ArcDriverByLabel>(t), t));
+        Assert.Equal(0u, Module1.bno(New<TGCADFunction_ArcDriverByLabel>(t), unrelated));
+        t = Module1.TGCADFunction_BoxDriver_Type_();
+        Assert.Equal(1u, Module1.bok(New<TGCADFunction_BoxDriver>(t), t));
+        Assert.Equal(0u, Module1.bok(New<TGCADFunction_BoxDriver>(t), unrelated));
+        t = Module1.TGCADFunction_CirDriverByLabel_Type_();
+        Assert.Equal(1u, Module1.bpi(New<TGCADFunction_CirDriverByLabel>(t), t));
+        Assert.Equal(0u, Module1.bpi(New<TGCADFunction_CirDriverByLabel>(t), unrelated));
+        t = Module1.TGCADFunction_CliDriver_Type_();
+        Assert.Equal(1u, Module1.bqh(New<TGCADFunction_CliDriver>(t), t));
+        Assert.Equal(0u, Module1.bqh(New<TGCADFunction_CliDriver>(t), unrelated));
+        t = Module1.TGCADFunction_DrafDriverByLabel_Type_();
+        Assert.Equal(1u, Module1.bsb(New<TGCADFunction_DrafDriverByLabel>(t), t));
+        Assert.Equal(0u, Module1.bsb(New<TGCADFunction_DrafDriverByLabel>(t), unrelated));
+        t = Module1.TGCADFunction_EliDriver_Type_();
+        Assert.Equal(1u, Module1.bsx(New<TGCADFunction_EliDriver>(t), t));
+        Assert.Equal(0u, Module1.bsx(New<TGCADFunction_EliDriver>(t), unrelated));
+        t = Module1.TGCADFunction_EliDriverByLabel_Type_();
+        Assert.Equal(1u, Module1.btr(New<TGCADFunction_EliDriverByLabel>(t), t));
+        Assert.Equal(0u, Module1.btr(New<TGCADFunction_EliDriverByLabel>(t), Module1.TGCADFunction_EliDriver_Type_()));
+    }
+}
