@@ -436,7 +436,7 @@ internal partial class Module1
       TDF_ListIteratorOfLabelList* a)
     {
         uint g;
-        if (*(int*)a != 0)
+        if (*(nint*)a != 0)
         {
             g = 1;
         }

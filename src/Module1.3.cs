@@ -387,12 +387,12 @@ internal unsafe partial class Module1
         efe( self );
     }
     /// <summary>
-    /// Compares the first 32-bit word of the handle with a fixed sentinel. Any other value,
+    /// Compares the handle's word with a fixed sentinel. Any other value,
     /// including zero, is reported as non-null. The result is always 0 or 1.
     /// </summary>
     internal static uint dnf( Handle_Standard_Persistent* self ) {
         int isNull;
-        if ( *(int*)self == -16973824 ) {
+        if ( *(nint*)self == -16973824 ) {
             isNull = 1;
         } else {
             isNull = 0;

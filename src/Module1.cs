@@ -247,9 +247,9 @@ internal unsafe partial class Module1
     }
     internal static uint bjj(TDF_ChildIterator* a)
     {
-        // Reads the first int of the iterator and maps any nonzero value to 1 and zero to 0, so
+        // Reads the first word of the iterator and maps any nonzero value to 1 and zero to 0, so
         // the result is always 0 or 1.
-        var b = ((*(int*)a != 0) ? 1 : 0);
+        var b = ((*(nint*)a != 0) ? 1 : 0);
         var rhs = (uint)b;
         return rhs;
     }

@@ -83,6 +83,7 @@ internal static unsafe partial class Occt
     /// <summary>Displays anIO at the pixel point (x, y), after the objects already displayed.</summary>
     internal static void Display(AIS_InteractiveContext* a, AIS_InteractiveObject* anIO, int x, int y)
     {
+        anIO->header.count++; // the context holds what it displays, as a handle would
         anIO->anchorX = x;
         anIO->anchorY = y;
         var last = &a->first;
@@ -114,6 +115,10 @@ internal unsafe partial class Module1
     }
     internal static void ehd(V3d_View* a, int Xmin, int Ymin, int Xmax, int Ymax)
     {
+        if (Xmax == Xmin || Ymax == Ymin)
+        {
+            return; // a rectangle with no area has nothing to fit
+        }
         a->centreX += ((Xmin + Xmax) / 2.0d - a->width / 2.0d) / a->scale;
         a->centreY += ((Ymin + Ymax) / 2.0d - a->height / 2.0d) / a->scale;
         a->scale *= Math.Min((double)a->width / (Xmax - Xmin), (double)a->height / (Ymax - Ymin));

@@ -18,6 +18,17 @@ public unsafe class KernelSelectionTests
         Module1.dcf(k, 200, 200);
         Module1.dce(k);
         Assert.False(Module1.dfb(k));
+
+        // The context keeps what it displays after the caller's handle is released.
+        Handle_AIS_Shape held;
+        var shape = Occt.NewAisShape();
+        Module1.bpp(&held, shape);
+        Occt.Display(context, (AIS_InteractiveObject*)shape, 50, 50);
+        Module1.boy(&held);
+        Assert.Equal(1, shape->io.header.count);
+        Module1.dcf(k, 50, 50);
+        Module1.dce(k);
+        Assert.Equal(1u, shape->io.isCurrent);
     }
 
     [Fact]

@@ -56,6 +56,8 @@ public unsafe class KernelViewTests
         Assert.Equal(3.0f, Module1.dcr(k));
         Assert.Equal(30.0, view->centreX);
         Assert.Equal(60.0, view->centreY);
+        Module1.dby(k, 250, 200, 250, 200); // a click without a drag fits nothing
+        Assert.Equal(3.0f, Module1.dcr(k));
     }
 
     [Fact]

@@ -18,7 +18,7 @@ public unsafe class LabelTests
     [Fact]
     public void SmallReads()
     {
-        var word = stackalloc int[1];
+        var word = stackalloc nint[1];
         *word = 0;
         Assert.Equal(0u, Module1.bjj((TDF_ChildIterator*)word));
         Assert.Equal(0u, Module1.cur((TDF_ListIteratorOfLabelList*)word));
@@ -26,6 +26,11 @@ public unsafe class LabelTests
         *word = -7;
         Assert.Equal(1u, Module1.bjj((TDF_ChildIterator*)word));
         Assert.Equal(1u, Module1.cur((TDF_ListIteratorOfLabelList*)word));
+        *word = unchecked((nint)0x7f1200000000); // a node whose address has a zero low half
+        Assert.Equal(1u, Module1.bjj((TDF_ChildIterator*)word));
+        Assert.Equal(1u, Module1.cur((TDF_ListIteratorOfLabelList*)word));
+        *word = unchecked((nint)0x7f12fefd0000); // an object whose low half is the marker's
+        Assert.Equal(0u, Module1.dnf((Handle_Standard_Persistent*)word));
         Handle_Standard_Transient marked;
         Module1.bco(&marked);
         Assert.Equal(1u, Module1.dnf((Handle_Standard_Persistent*)&marked));
