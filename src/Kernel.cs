@@ -50,7 +50,7 @@ internal struct Handle_TGCADFunction_SwepDriverByLabel { nint p; }
 
 internal unsafe partial class Module1
 {
-    internal static double ttt;
+    internal static double sqrtOfTwo;
     internal static int updatevari;
     internal static int SetWidthGlobal;
     internal static Quantity_NameOfColor kindOfColor;

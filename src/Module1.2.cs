@@ -3,14 +3,14 @@ using System;
 internal partial class Module1
 {
     /// <summary>
-    /// Assigns the handle in aHandle to a through dtx and returns a, so calls can be chained the
-    /// way an assignment operator is. The value passed is the one bms reads from aHandle.
+    /// Assigns the handle in aHandle to a through Handle_Standard_Transient_Assign and returns a, so calls can be chained the
+    /// way an assignment operator is. The value passed is the one Handle_Standard_Transient_Access reads from aHandle.
     /// </summary>
-    internal unsafe static Handle_TDocStd_Document* csb(Handle_TDocStd_Document* a, Handle_TDocStd_Document* aHandle)
+    internal unsafe static Handle_TDocStd_Document* Handle_TDocStd_Document_Assign(Handle_TDocStd_Document* a, Handle_TDocStd_Document* aHandle)
     {
-        dtx(
+        Handle_Standard_Transient_Assign(
           (Handle_Standard_Transient*)a,
-          bms((Handle_Standard_Transient*)aHandle));
+          Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
         Handle_TDocStd_Document* b = ((Handle_TDocStd_Document*)a);
         return b;
     }
@@ -18,75 +18,75 @@ internal partial class Module1
     /// Returns the raw document pointer held by the handle; it does not take a reference, so the
     /// handle must stay alive while the pointer is in use.
     /// </summary>
-    internal unsafe static TDocStd_Document* csc(Handle_TDocStd_Document* a)
+    internal unsafe static TDocStd_Document* Handle_TDocStd_Document_Get(Handle_TDocStd_Document* a)
     {
-        TDocStd_Document* b = ((TDocStd_Document*)bla((Handle_Standard_Transient*)a));
+        TDocStd_Document* b = ((TDocStd_Document*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
         return b;
     }
-    internal unsafe static void csd(Handle_CDM_Document* a)
+    internal unsafe static void Handle_CDM_Document_Release(Handle_CDM_Document* a)
     {
-        bcp((Handle_Standard_Transient*)a);
+        Handle_Standard_Transient_Release((Handle_Standard_Transient*)a);
         return;
     }
     /// <summary>
     /// Builds label b from the label-node pointer stored at byte offset 8 of the TDF_Data object,
     /// writing the result into b and returning b.
     /// </summary>
-    internal unsafe static TDF_Label* cse(TDF_Data* a, TDF_Label* b)
+    internal unsafe static TDF_Label* TDF_Data_Root(TDF_Data* a, TDF_Label* b)
     {
-        dta(
+        TDF_Label_Init(
           b,
           ((TDF_LabelNode**)((byte*)a + 8)));
         TDF_Label* g = ((TDF_Label*)b);
         return g;
     }
     /// <summary>
-    /// Same as cse, but the label-node pointer is read from the start of the iterator object.
+    /// Same as TDF_Data_Root, but the label-node pointer is read from the start of the iterator object.
     /// </summary>
-    internal unsafe static TDF_Label* csf(TDF_ChildIterator* a, TDF_Label* b)
+    internal unsafe static TDF_Label* TDF_ChildIterator_Value(TDF_ChildIterator* a, TDF_Label* b)
     {
-        dta(
+        TDF_Label_Init(
           b,
           ((TDF_LabelNode**)a));
         TDF_Label* g = ((TDF_Label*)b);
         return g;
     }
     /// <summary>
-    /// Binds handle a to anItem through bgg and returns a, so the attribute is referenced through a
+    /// Binds handle a to anItem through Handle_TDF_Attribute_Init and returns a, so the attribute is referenced through a
     /// from here on.
     /// </summary>
-    internal unsafe static Handle_TNaming_NamedShape* bmw(
+    internal unsafe static Handle_TNaming_NamedShape* Handle_TNaming_NamedShape_Init(
       Handle_TNaming_NamedShape* a,
       TNaming_NamedShape* anItem)
     {
-        bgg(
+        Handle_TDF_Attribute_Init(
           ((Handle_TDF_Attribute*)a),
           ((TDF_Attribute*)anItem));
         return ((Handle_TNaming_NamedShape*)a);
     }
     /// <summary>
-    /// Initialises handle a through bgg with no item, leaving it without an object.
+    /// Initialises handle a through Handle_TDF_Attribute_Init with no item, leaving it without an object.
     /// </summary>
-    internal unsafe static Handle_XCAFDoc_ShapeTool* csg(
+    internal unsafe static Handle_XCAFDoc_ShapeTool* Handle_XCAFDoc_ShapeTool_Init(
       Handle_XCAFDoc_ShapeTool* a)
     {
-        bgg(((Handle_TDF_Attribute*)a));
+        Handle_TDF_Attribute_Init(((Handle_TDF_Attribute*)a));
         return ((Handle_XCAFDoc_ShapeTool*)a);
     }
-    internal unsafe static Handle_XCAFDoc_ShapeTool* csh(
+    internal unsafe static Handle_XCAFDoc_ShapeTool* Handle_XCAFDoc_ShapeTool_Assign(
       Handle_XCAFDoc_ShapeTool* a,
       Handle_XCAFDoc_ShapeTool* aHandle)
     {
-        dtx(
+        Handle_Standard_Transient_Assign(
           (Handle_Standard_Transient*)a,
-          bms((Handle_Standard_Transient*)aHandle));
+          Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
         Handle_XCAFDoc_ShapeTool* b = ((Handle_XCAFDoc_ShapeTool*)a);
         return b;
     }
-    internal unsafe static XCAFDoc_ShapeTool* csi(
+    internal unsafe static XCAFDoc_ShapeTool* Handle_XCAFDoc_ShapeTool_Get(
       Handle_XCAFDoc_ShapeTool* a)
     {
-        XCAFDoc_ShapeTool* b = ((XCAFDoc_ShapeTool*)bla(
+        XCAFDoc_ShapeTool* b = ((XCAFDoc_ShapeTool*)Handle_Standard_Transient_ControlAccess(
                               (Handle_Standard_Transient*)a));
         return b;
     }
@@ -94,147 +94,147 @@ internal partial class Module1
     /// The single-argument overload initialises a handle with no object; the two-argument overload
     /// binds it to anItem.
     /// </summary>
-    internal unsafe static Handle_TPrsStd_Driver* csj(
+    internal unsafe static Handle_TPrsStd_Driver* Handle_TPrsStd_Driver_Init(
       Handle_TPrsStd_Driver* a)
     {
-        bcr(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Init(((Handle_MMgt_TShared*)a));
         return ((Handle_TPrsStd_Driver*)a);
     }
-    internal unsafe static Handle_TPrsStd_Driver* csj(
+    internal unsafe static Handle_TPrsStd_Driver* Handle_TPrsStd_Driver_Init(
       Handle_TPrsStd_Driver* a,
       TPrsStd_Driver* anItem)
     {
-        bcr(
+        Handle_MMgt_TShared_Init(
           ((Handle_MMgt_TShared*)a),
           ((MMgt_TShared*)anItem));
         return ((Handle_TPrsStd_Driver*)a);
     }
-    internal unsafe static void csk(Handle_TPrsStd_Driver* a)
+    internal unsafe static void Handle_TPrsStd_Driver_Release(Handle_TPrsStd_Driver* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static TPrsStd_DriverTable* csl(
+    internal unsafe static TPrsStd_DriverTable* Handle_TPrsStd_DriverTable_Get(
       Handle_TPrsStd_DriverTable* a)
     {
-        TPrsStd_DriverTable* b = ((TPrsStd_DriverTable*)bla(
+        TPrsStd_DriverTable* b = ((TPrsStd_DriverTable*)Handle_Standard_Transient_ControlAccess(
                                (Handle_Standard_Transient*)a));
         return b;
     }
-    internal unsafe static XCAFApp_Application* csm(
+    internal unsafe static XCAFApp_Application* Handle_XCAFApp_Application_Get(
       Handle_XCAFApp_Application* a)
     {
-        XCAFApp_Application* b = ((XCAFApp_Application*)bla((Handle_Standard_Transient*)a
+        XCAFApp_Application* b = ((XCAFApp_Application*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a
                           ));
         return b;
     }
-    internal unsafe static void csn(Handle_TDocStd_Application* a)
+    internal unsafe static void Handle_TDocStd_Application_Release(Handle_TDocStd_Application* a)
     {
-        cry(((Handle_CDF_Application*)a));
+        Handle_CDF_Application_Release(((Handle_CDF_Application*)a));
         return;
     }
     /// <summary>
-    /// Writes into a the point at parameters (U, V) on plane Pl, using the position cox reads from
+    /// Writes into a the point at parameters (U, V) on plane Pl, using the position gp_Pln_Position reads from
     /// Pl, and returns a.
     /// </summary>
-    internal unsafe static gp_Pnt* cso(gp_Pnt* a, double U, double V, gp_Pln* Pl)
+    internal unsafe static gp_Pnt* ElSLib_Value(gp_Pnt* a, double U, double V, gp_Pln* Pl)
     {
-        ejb(a, U, V, cox(Pl));
+        ElSLib_PlaneValue(a, U, V, gp_Pln_Position(Pl));
         gp_Pnt* b = ((gp_Pnt*)a);
         return b;
     }
-    internal unsafe static Handle_AIS_TexturedShape* csp(
+    internal unsafe static Handle_AIS_TexturedShape* Handle_AIS_TexturedShape_Init(
       Handle_AIS_TexturedShape* a,
       AIS_TexturedShape* anItem)
     {
-        bpp(
+        Handle_AIS_Shape_Init(
           ((Handle_AIS_Shape*)a),
           ((AIS_Shape*)anItem));
         return ((Handle_AIS_TexturedShape*)a);
     }
-    internal unsafe static AIS_TexturedShape* csq(
+    internal unsafe static AIS_TexturedShape* Handle_AIS_TexturedShape_Get(
       Handle_AIS_TexturedShape* a)
     {
-        AIS_TexturedShape* b = ((AIS_TexturedShape*)bla((Handle_Standard_Transient*)a));
+        AIS_TexturedShape* b = ((AIS_TexturedShape*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
         return b;
     }
     /// <summary>
     /// Reads the first 32-bit field of the intersector as an unsigned value; a zero field gives 0,
     /// and any other value is returned as it stands, not normalised to 1.
     /// </summary>
-    internal unsafe static uint csr(IntAna_IntConicQuad* a)
+    internal unsafe static uint IntAna_IntConicQuad_IsDone(IntAna_IntConicQuad* a)
     {
         uint b = (uint)*(int*)a;
         return b;
     }
     /// <summary>
-    /// SpecialName marks this helper as an operator-like member, the same as csx below. It assigns
-    /// aHandle to a through bcr and returns a.
+    /// SpecialName marks this helper as an operator-like member, the same as Handle_ShapeFix_Wire_Init below. It assigns
+    /// aHandle to a through Handle_MMgt_TShared_Init and returns a.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal unsafe static Handle_ShapeFix_Root* csv(
+    internal unsafe static Handle_ShapeFix_Root* Handle_ShapeFix_Root_Init(
       Handle_ShapeFix_Root* a,
       Handle_ShapeFix_Root* aHandle)
     {
-        bcr(
+        Handle_MMgt_TShared_Init(
           ((Handle_MMgt_TShared*)a),
           ((Handle_MMgt_TShared*)aHandle));
         return ((Handle_ShapeFix_Root*)a);
     }
-    internal unsafe static void csw(Handle_ShapeFix_Root* a)
+    internal unsafe static void Handle_ShapeFix_Root_Release(Handle_ShapeFix_Root* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
     /// <summary>
     /// Delegates to the ShapeFix_Root assignment, so wire handles share its reference handling.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal unsafe static Handle_ShapeFix_Wire* csx(
+    internal unsafe static Handle_ShapeFix_Wire* Handle_ShapeFix_Wire_Init(
       Handle_ShapeFix_Wire* a,
       Handle_ShapeFix_Wire* aHandle)
     {
-        csv(
+        Handle_ShapeFix_Root_Init(
           ((Handle_ShapeFix_Root*)a),
           ((Handle_ShapeFix_Root*)aHandle));
         return ((Handle_ShapeFix_Wire*)a);
     }
-    internal unsafe static ShapeFix_Wire* csy(
+    internal unsafe static ShapeFix_Wire* Handle_ShapeFix_Wire_Get(
       Handle_ShapeFix_Wire* a)
     {
-        ShapeFix_Wire* b = ((ShapeFix_Wire*)bla(
+        ShapeFix_Wire* b = ((ShapeFix_Wire*)Handle_Standard_Transient_ControlAccess(
                         (Handle_Standard_Transient*)a));
         return b;
     }
-    internal unsafe static void csz(Handle_BRepTools_ReShape* a)
+    internal unsafe static void Handle_BRepTools_ReShape_Release(Handle_BRepTools_ReShape* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void cta(Handle_ShapeBuild_ReShape* a)
+    internal unsafe static void Handle_ShapeBuild_ReShape_Release(Handle_ShapeBuild_ReShape* a)
     {
-        csz(
+        Handle_BRepTools_ReShape_Release(
           ((Handle_BRepTools_ReShape*)a));
         return;
     }
-    internal unsafe static void ctb(
+    internal unsafe static void Handle_ShapeExtend_BasicMsgRegistrator_Release(
       Handle_ShapeExtend_BasicMsgRegistrator* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
     /// <summary>
     /// Tests status against the status word stored at byte offset 92 of the ShapeFix_Face; the
-    /// result is non-zero when eja reports a match.
+    /// result is non-zero when ShapeExtend_DecodeStatus reports a match.
     /// </summary>
-    internal unsafe static uint ctd(ShapeFix_Face* a, ShapeExtend_Status status)
+    internal unsafe static uint ShapeFix_Face_Status(ShapeFix_Face* a, ShapeExtend_Status status)
     {
-        uint b = eja(*(int*)((byte*)a + 92), status);
+        uint b = ShapeExtend_DecodeStatus(*(int*)((byte*)a + 92), status);
         return b;
     }
-    internal unsafe static void ctf(Handle_ShapeFix_Wire* a)
+    internal unsafe static void Handle_ShapeFix_Wire_Release(Handle_ShapeFix_Wire* a)
     {
-        csw(((Handle_ShapeFix_Root*)a));
+        Handle_ShapeFix_Root_Release(((Handle_ShapeFix_Root*)a));
         return;
     }
     /// <summary>
@@ -258,181 +258,181 @@ internal partial class Module1
     /// Dimension and relation handles (diameter, length, angle, parallel) are all bound through
     /// this one AIS_Relation path.
     /// </summary>
-    internal unsafe static Handle_AIS_Relation* cti(
+    internal unsafe static Handle_AIS_Relation* Handle_AIS_Relation_Init(
       Handle_AIS_Relation* a,
       AIS_Relation* anItem)
     {
-        bpo(
+        Handle_AIS_InteractiveObject_Init(
           ((Handle_AIS_InteractiveObject*)a),
           ((AIS_InteractiveObject*)anItem));
         return ((Handle_AIS_Relation*)a);
     }
-    internal unsafe static Handle_AIS_DiameterDimension* ctj(
+    internal unsafe static Handle_AIS_DiameterDimension* Handle_AIS_DiameterDimension_Init(
       Handle_AIS_DiameterDimension* a,
       AIS_DiameterDimension* anItem)
     {
-        cti(
+        Handle_AIS_Relation_Init(
           ((Handle_AIS_Relation*)a),
           ((AIS_Relation*)anItem));
         return ((Handle_AIS_DiameterDimension*)a);
     }
-    internal unsafe static void ctk(Handle_AIS_Relation* a)
+    internal unsafe static void Handle_AIS_Relation_Release(Handle_AIS_Relation* a)
     {
-        bew(((Handle_AIS_InteractiveObject*)a));
+        Handle_AIS_InteractiveObject_Release(((Handle_AIS_InteractiveObject*)a));
         return;
     }
-    internal unsafe static Handle_AIS_LengthDimension* ctl(
+    internal unsafe static Handle_AIS_LengthDimension* Handle_AIS_LengthDimension_Init(
       Handle_AIS_LengthDimension* a,
       AIS_LengthDimension* anItem)
     {
-        cti(
+        Handle_AIS_Relation_Init(
           ((Handle_AIS_Relation*)a),
           ((AIS_Relation*)anItem));
         return ((Handle_AIS_LengthDimension*)a);
     }
-    internal unsafe static Handle_AIS_AngleDimension* ctm(
+    internal unsafe static Handle_AIS_AngleDimension* Handle_AIS_AngleDimension_Init(
       Handle_AIS_AngleDimension* a,
       AIS_AngleDimension* anItem)
     {
-        cti(
+        Handle_AIS_Relation_Init(
           ((Handle_AIS_Relation*)a),
           ((AIS_Relation*)anItem));
         return ((Handle_AIS_AngleDimension*)a);
     }
-    internal unsafe static void ctn(Extrema_SequenceOfPOnCurv* a)
+    internal unsafe static void Extrema_SequenceOfPOnCurv_Release(Extrema_SequenceOfPOnCurv* a)
     {
-        eiz(a);
+        Extrema_SequenceOfPOnCurv_Clear(a);
         return;
     }
-    internal unsafe static void cto(Extrema_SeqPCOfPCFOfEPCOfExtPC* a)
+    internal unsafe static void Extrema_SeqPCOfPCFOfEPCOfExtPC_Release(Extrema_SeqPCOfPCFOfEPCOfExtPC* a)
     {
-        eiy(a);
+        Extrema_SeqPCOfPCFOfEPCOfExtPC_Clear(a);
         return;
     }
-    internal unsafe static void ctt(TColStd_SequenceOfBoolean* a)
+    internal unsafe static void TColStd_SequenceOfBoolean_Release(TColStd_SequenceOfBoolean* a)
     {
-        eiw(a);
+        TColStd_SequenceOfBoolean_Clear(a);
         return;
     }
-    internal unsafe static void ctu(
+    internal unsafe static void IntRes2d_SequenceOfIntersectionPoint_Release(
       IntRes2d_SequenceOfIntersectionPoint* a)
     {
-        eiv(a);
+        IntRes2d_SequenceOfIntersectionPoint_Clear(a);
         return;
     }
-    internal unsafe static void ctv(
+    internal unsafe static void IntRes2d_SequenceOfIntersectionSegment_Release(
       IntRes2d_SequenceOfIntersectionSegment* a)
     {
-        eiu(a);
+        IntRes2d_SequenceOfIntersectionSegment_Clear(a);
         return;
     }
-    internal unsafe static void ctx(IntCurve_IntImpConicParConic* a)
+    internal unsafe static void IntCurve_IntImpConicParConic_Release(IntCurve_IntImpConicParConic* a)
     {
-        ctw(((IntRes2d_Intersection*)a));
+        IntRes2d_Intersection_Release(((IntRes2d_Intersection*)a));
         return;
     }
-    internal unsafe static void ctz(Geom2dInt_TheIntConicCurveOfGInter* a)
+    internal unsafe static void Geom2dInt_TheIntConicCurveOfGInter_Release(Geom2dInt_TheIntConicCurveOfGInter* a)
     {
-        ctw(
+        IntRes2d_Intersection_Release(
           ((IntRes2d_Intersection*)a));
         return;
     }
-    internal unsafe static void cua(
+    internal unsafe static void Geom2dInt_TheIntPCurvePCurveOfGInter_Release(
       Geom2dInt_TheIntPCurvePCurveOfGInter* a)
     {
-        ctw(
+        IntRes2d_Intersection_Release(
           ((IntRes2d_Intersection*)a));
         return;
     }
-    internal unsafe static Handle_TFunction_Driver* bhq(
+    internal unsafe static Handle_TFunction_Driver* Handle_TFunction_Driver_Init(
       Handle_TFunction_Driver* a,
       TFunction_Driver* anItem)
     {
-        bcr(
+        Handle_MMgt_TShared_Init(
           ((Handle_MMgt_TShared*)a),
           ((MMgt_TShared*)anItem));
         return ((Handle_TFunction_Driver*)a);
     }
-    internal unsafe static Handle_TFunction_Driver* cub(
+    internal unsafe static Handle_TFunction_Driver* Handle_TFunction_Driver_Assign(
       Handle_TFunction_Driver* a,
       Handle_TFunction_Driver* aHandle)
     {
-        dtx(
+        Handle_Standard_Transient_Assign(
           (Handle_Standard_Transient*)a,
-          bms((Handle_Standard_Transient*)aHandle));
+          Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
         Handle_TFunction_Driver* b = ((Handle_TFunction_Driver*)a);
         return b;
     }
-    internal unsafe static TFunction_Driver* cuc(
+    internal unsafe static TFunction_Driver* Handle_TFunction_Driver_Get(
       Handle_TFunction_Driver* a)
     {
-        TFunction_Driver* b = ((TFunction_Driver*)bla((Handle_Standard_Transient*)a));
+        TFunction_Driver* b = ((TFunction_Driver*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
         return b;
     }
-    internal unsafe static void cud(TColgp_Array1OfLin2d* a)
+    internal unsafe static void TColgp_Array1OfLin2d_Release(TColgp_Array1OfLin2d* a)
     {
-        eit(a);
+        TColgp_Array1OfLin2d_Destroy(a);
         return;
     }
-    internal unsafe static void cue(GccEnt_Array1OfPosition* a)
+    internal unsafe static void GccEnt_Array1OfPosition_Release(GccEnt_Array1OfPosition* a)
     {
-        eis(a);
+        GccEnt_Array1OfPosition_Destroy(a);
         return;
     }
-    internal unsafe static Handle_HLRBRep_InternalAlgo* cuf(
+    internal unsafe static Handle_HLRBRep_InternalAlgo* Handle_HLRBRep_InternalAlgo_Init(
       Handle_HLRBRep_InternalAlgo* a,
       HLRBRep_InternalAlgo* anItem)
     {
-        bcr(
+        Handle_MMgt_TShared_Init(
           ((Handle_MMgt_TShared*)a),
           ((MMgt_TShared*)anItem));
         return ((Handle_HLRBRep_InternalAlgo*)a);
     }
-    internal unsafe static Handle_HLRBRep_Algo* cug(
+    internal unsafe static Handle_HLRBRep_Algo* Handle_HLRBRep_Algo_Init(
       Handle_HLRBRep_Algo* a,
       HLRBRep_Algo* anItem)
     {
-        cuf(
+        Handle_HLRBRep_InternalAlgo_Init(
           ((Handle_HLRBRep_InternalAlgo*)a),
           ((HLRBRep_InternalAlgo*)anItem));
         return ((Handle_HLRBRep_Algo*)a);
     }
-    internal unsafe static HLRBRep_Algo* cuh(Handle_HLRBRep_Algo* a)
+    internal unsafe static HLRBRep_Algo* Handle_HLRBRep_Algo_Get(Handle_HLRBRep_Algo* a)
     {
-        HLRBRep_Algo* b = ((HLRBRep_Algo*)bla((Handle_Standard_Transient*)a));
+        HLRBRep_Algo* b = ((HLRBRep_Algo*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
         return b;
     }
-    internal unsafe static void cui(Handle_HLRBRep_InternalAlgo* a)
+    internal unsafe static void Handle_HLRBRep_InternalAlgo_Release(Handle_HLRBRep_InternalAlgo* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void cun(Extrema_SequenceOfPOnCurv2d* a)
+    internal unsafe static void Extrema_SequenceOfPOnCurv2d_Release(Extrema_SequenceOfPOnCurv2d* a)
     {
-        eiq(a);
+        Extrema_SequenceOfPOnCurv2d_Clear(a);
         return;
     }
-    internal unsafe static void cuo(
+    internal unsafe static void Extrema_SeqPCOfPCFOfEPCOfExtPC2d_Release(
       Extrema_SeqPCOfPCFOfEPCOfExtPC2d* a)
     {
-        eip(a);
+        Extrema_SeqPCOfPCFOfEPCOfExtPC2d_Clear(a);
         return;
     }
-    internal unsafe static TFunction_Scope* cup(
+    internal unsafe static TFunction_Scope* Handle_TFunction_Scope_Get(
       Handle_TFunction_Scope* a)
     {
-        TFunction_Scope* b = ((TFunction_Scope*)bla((Handle_Standard_Transient*)a));
+        TFunction_Scope* b = ((TFunction_Scope*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
         return b;
     }
-    internal unsafe static void cuq(TDF_LabelList* a)
+    internal unsafe static void TDF_LabelList_Release(TDF_LabelList* a)
     {
-        eio(a);
+        TDF_LabelList_Clear(a);
         return;
     }
     /// <summary>
     /// Turns the iterator's first word into 0 or 1; any non-zero value counts as 1.
     /// </summary>
-    internal unsafe static uint cur(
+    internal unsafe static uint TDF_ListIteratorOfLabelList_More(
       TDF_ListIteratorOfLabelList* a)
     {
         uint g;
@@ -448,255 +448,255 @@ internal partial class Module1
         return b;
     }
     /// <summary>
-    /// All of these size-taking allocators forward to dtw unchanged, so memory from any of them
+    /// All of these size-taking allocators forward to Standard_Allocate unchanged, so memory from any of them
     /// comes from the same allocator.
     /// </summary>
     internal unsafe static void* cus(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cut(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
-    internal unsafe static Handle_AIS_ParallelRelation* cuu(
+    internal unsafe static Handle_AIS_ParallelRelation* Handle_AIS_ParallelRelation_Init(
       Handle_AIS_ParallelRelation* a,
       AIS_ParallelRelation* anItem)
     {
-        cti(
+        Handle_AIS_Relation_Init(
           ((Handle_AIS_Relation*)a),
           ((AIS_Relation*)anItem));
         return ((Handle_AIS_ParallelRelation*)a);
     }
-    internal unsafe static TDataXtd_Constraint* cuv(
+    internal unsafe static TDataXtd_Constraint* Handle_TDataXtd_Constraint_Get(
       Handle_TDataXtd_Constraint* a)
     {
-        TDataXtd_Constraint* b = ((TDataXtd_Constraint*)bla(
+        TDataXtd_Constraint* b = ((TDataXtd_Constraint*)Handle_Standard_Transient_ControlAccess(
                                 (Handle_Standard_Transient*)a));
         return b;
     }
-    internal unsafe static Handle_TPrsStd_ConstraintDriver* cuw(
+    internal unsafe static Handle_TPrsStd_ConstraintDriver* Handle_TPrsStd_ConstraintDriver_Init(
       Handle_TPrsStd_ConstraintDriver* a)
     {
-        csj(((Handle_TPrsStd_Driver*)a));
+        Handle_TPrsStd_Driver_Init(((Handle_TPrsStd_Driver*)a));
         return ((Handle_TPrsStd_ConstraintDriver*)a);
     }
-    internal unsafe static TPrsStd_ConstraintDriver* cux(
+    internal unsafe static TPrsStd_ConstraintDriver* Handle_TPrsStd_ConstraintDriver_Get(
       Handle_TPrsStd_ConstraintDriver* a)
     {
-        TPrsStd_ConstraintDriver* b = ((TPrsStd_ConstraintDriver*)bla(
+        TPrsStd_ConstraintDriver* b = ((TPrsStd_ConstraintDriver*)Handle_Standard_Transient_ControlAccess(
           (Handle_Standard_Transient*)a));
         return b;
     }
     internal unsafe static void* cuy(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cuz(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cva(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvb(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvc(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvd(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cve(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvf(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvg(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvh(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvi(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvj(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvk(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     internal unsafe static void* cvl(uint size)
     {
-        void* a = dtw(size);
+        void* a = Standard_Allocate(size);
         return a;
     }
     /// <summary>
-    /// Stores √2 (about 1.41421) in ttt; code that reads ttt sees its earlier value until this has
+    /// Stores √2 (about 1.41421) in sqrtOfTwo; code that reads sqrtOfTwo sees its earlier value until this has
     /// run.
     /// </summary>
-    internal static void cvm()
+    internal static void InitializeSqrtOfTwo()
     {
-        ttt = System.Math.Sqrt(2);
+        sqrtOfTwo = System.Math.Sqrt(2);
         return;
     }
     /// <summary>
     /// Release helpers: each one casts to the base handle type and calls that type's release
     /// routine, so the object is freed only when its last reference goes.
     /// </summary>
-    internal unsafe static void daw(Handle_TDocStd_Document* a)
+    internal unsafe static void Handle_TDocStd_Document_Release(Handle_TDocStd_Document* a)
     {
-        csd(((Handle_CDM_Document*)a));
+        Handle_CDM_Document_Release(((Handle_CDM_Document*)a));
         return;
     }
-    internal unsafe static void dbb(Handle_XCAFDoc_ShapeTool* a)
+    internal unsafe static void Handle_XCAFDoc_ShapeTool_Release(Handle_XCAFDoc_ShapeTool* a)
     {
-        bgi(
+        Handle_TDF_Attribute_Release(
           ((Handle_TDF_Attribute*)a));
         return;
     }
-    internal unsafe static void dbf(Handle_V3d_Viewer* a)
+    internal unsafe static void Handle_V3d_Viewer_Release(Handle_V3d_Viewer* a)
     {
-        bcw(((Handle_Viewer_Viewer*)a));
+        Handle_Viewer_Viewer_Release(((Handle_Viewer_Viewer*)a));
         return;
     }
-    internal unsafe static void dbg(Handle_AIS_InteractiveContext* a)
+    internal unsafe static void Handle_AIS_InteractiveContext_Release(Handle_AIS_InteractiveContext* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dbh(Handle_Graphic3d_WNTGraphicDevice* a)
+    internal unsafe static void Handle_Graphic3d_WNTGraphicDevice_Release(Handle_Graphic3d_WNTGraphicDevice* a)
     {
-        bcv(
+        Handle_WNT_GraphicDevice_Release(
           ((Handle_WNT_GraphicDevice*)a));
         return;
     }
-    internal unsafe static void dbk(Handle_Aspect_MarkMap* a)
+    internal unsafe static void Handle_Aspect_MarkMap_Release(Handle_Aspect_MarkMap* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dbm(Aspect_MarkMapEntry* a)
+    internal unsafe static void Aspect_MarkMapEntry_Release(Aspect_MarkMapEntry* a)
     {
-        dbl(((Aspect_MarkerStyle*)a));
+        Aspect_MarkerStyle_Release(((Aspect_MarkerStyle*)a));
         return;
     }
-    internal unsafe static void dbn(Handle_Aspect_TypeMap* a)
+    internal unsafe static void Handle_Aspect_TypeMap_Release(Handle_Aspect_TypeMap* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dbo(Handle_WNT_Window* a)
+    internal unsafe static void Handle_WNT_Window_Release(Handle_WNT_Window* a)
     {
-        bct(((Handle_Aspect_Window*)a));
+        Handle_Aspect_Window_Release(((Handle_Aspect_Window*)a));
         return;
     }
-    internal unsafe static void dbp(Handle_XCAFApp_Application* a)
+    internal unsafe static void Handle_XCAFApp_Application_Release(Handle_XCAFApp_Application* a)
     {
-        csn(((Handle_TDocStd_Application*)a));
+        Handle_TDocStd_Application_Release(((Handle_TDocStd_Application*)a));
         return;
     }
-    internal unsafe static void dbq(Handle_TPrsStd_AISViewer* a)
+    internal unsafe static void Handle_TPrsStd_AISViewer_Release(Handle_TPrsStd_AISViewer* a)
     {
-        bgi(
+        Handle_TDF_Attribute_Release(
           ((Handle_TDF_Attribute*)a));
         return;
     }
-    internal unsafe static void dbr(Handle_TShort_HArray1OfShortReal* a)
+    internal unsafe static void Handle_TShort_HArray1OfShortReal_Release(Handle_TShort_HArray1OfShortReal* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
     /// <summary>
     /// Every view operation reads the V3d_View handle stored at byte offset 4 of TALRAVIOKernel and
-    /// does nothing when bmr reports it as null (non-zero result), so calling before the view
+    /// does nothing when Handle_Standard_Transient_IsNull reports it as null (non-zero result), so calling before the view
     /// exists is a no-op rather than a crash.
     /// </summary>
-    internal unsafe static void dbu(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_RedrawView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            ehw(
-              dob(
+            V3d_View_Redraw(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)));
         }
         return;
     }
-    internal unsafe static void dbv(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_UpdateView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            ehx(
-              dob(
+            V3d_View_MustBeResized(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)));
         }
         return;
     }
-    internal unsafe static void dbw(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_SetDegenerateModeOn(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            ehf(
-              dob(
+            V3d_View_SetDegenerateModeOn(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)));
         }
         return;
     }
-    internal unsafe static void dbx(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_SetDegenerateModeOff(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            ehe(
-              dob(
+            V3d_View_SetDegenerateModeOff(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)));
         }
         return;
     }
-    internal unsafe static void dby(
+    internal unsafe static void TALRAVIOKernel_WindowFitAll(
       TALRAVIOKernel* a,
       int Xmin,
       int Ymin,
       int Xmax,
       int Ymax)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            ehd(
-              dob(
+            V3d_View_WindowFitAll(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               Xmin,
               Ymin,
@@ -705,13 +705,13 @@ internal partial class Module1
         }
         return;
     }
-    internal unsafe static void dca(TALRAVIOKernel* a, int x1, int y1, int x2, int y2)
+    internal unsafe static void TALRAVIOKernel_Zoom(TALRAVIOKernel* a, int x1, int y1, int x2, int y2)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            ehc(
-              dob(
+            V3d_View_Zoom(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               x1,
               y1,
@@ -721,16 +721,16 @@ internal partial class Module1
         return;
     }
     /// <summary>
-    /// The trailing 1 passed to ehb and the 0 passed to egz below are fixed flags; callers cannot
+    /// The trailing 1 passed to V3d_View_Pan and the 0 passed to V3d_View_StartRotation below are fixed flags; callers cannot
     /// choose them.
     /// </summary>
-    internal unsafe static void dcb(TALRAVIOKernel* a, int x, int y)
+    internal unsafe static void TALRAVIOKernel_Pan(TALRAVIOKernel* a, int x, int y)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            ehb(
-              dob(
+            V3d_View_Pan(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               x,
               y,
@@ -738,26 +738,26 @@ internal partial class Module1
         }
         return;
     }
-    internal unsafe static void dcc(TALRAVIOKernel* a, int x, int y)
+    internal unsafe static void TALRAVIOKernel_Rotation(TALRAVIOKernel* a, int x, int y)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            eha(
-              dob(
+            V3d_View_Rotation(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               x,
               y);
         }
         return;
     }
-    internal unsafe static void dcd(TALRAVIOKernel* a, int x, int y)
+    internal unsafe static void TALRAVIOKernel_StartRotation(TALRAVIOKernel* a, int x, int y)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            egz(
-              dob(
+            V3d_View_StartRotation(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               x,
               y,
@@ -765,7 +765,7 @@ internal partial class Module1
         }
         return;
     }
-    internal unsafe static void dce(
+    internal unsafe static void TALRAVIOKernel_Select(
       TALRAVIOKernel* a,
       int x1,
       int y1,
@@ -774,11 +774,11 @@ internal partial class Module1
     {
         // Selection operations use the AIS_InteractiveContext handle at byte offset 12 instead;
         // they are skipped when that handle is null.
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 12)) == 0)
         {
-            egy(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
+            AIS_InteractiveContext_Select(
+              Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               x1,
               y1,
               x2,
@@ -788,48 +788,48 @@ internal partial class Module1
         }
         return;
     }
-    internal unsafe static void dce(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_Select(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 12)) == 0)
         {
-            egy(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
+            AIS_InteractiveContext_Select(
+              Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               1u);
         }
         return;
     }
-    internal unsafe static void dcf(TALRAVIOKernel* a, int x, int y)
+    internal unsafe static void TALRAVIOKernel_MoveTo(TALRAVIOKernel* a, int x, int y)
     {
         // Both handles are tested because the context call also receives the view handle at offset
         // 4; a null view would otherwise be passed into the context.
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 12)) == 0 &&
-              bmr(
+              Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            egx(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
+            AIS_InteractiveContext_MoveTo(
+              Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               x,
               y,
               (Handle_V3d_View*)((byte*)a + 4));
         }
         return;
     }
-    internal unsafe static void dcg(
+    internal unsafe static void TALRAVIOKernel_ShiftSelect(
       TALRAVIOKernel* a,
       int x1,
       int y1,
       int x2,
       int y2)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 12)) == 0 &&
-              bmr(
+              Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            egw(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
+            AIS_InteractiveContext_ShiftSelect(
+              Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               x1,
               y1,
               x2,
@@ -839,129 +839,129 @@ internal partial class Module1
         }
         return;
     }
-    internal unsafe static void dcg(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_ShiftSelect(TALRAVIOKernel* a)
     {
-        // This overload tests only the context handle, since no view is passed to egw here.
-        if (bmr(
+        // This overload tests only the context handle, since no view is passed to AIS_InteractiveContext_ShiftSelect here.
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 12)) == 0)
         {
-            egw(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
+            AIS_InteractiveContext_ShiftSelect(
+              Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
               1u);
         }
         return;
     }
-    internal unsafe static void dci(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_UpdateCurrentViewer(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 12)) == 0)
         {
-            ehy(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)));
+            AIS_InteractiveContext_UpdateCurrentViewer(
+              Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)));
         }
         return;
     }
-    internal unsafe static void dcj(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_FrontView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            dzv(
-              dob(
+            V3d_View_SetProj(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               V3d_TypeOfOrientation.V3d_Xpos);
         }
         return;
     }
-    internal unsafe static void dck(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_TopView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            dzv(
-              dob(
+            V3d_View_SetProj(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               V3d_TypeOfOrientation.V3d_Zpos);
         }
         return;
     }
-    internal unsafe static void dcl(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_LeftView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            dzv(
-              dob(
+            V3d_View_SetProj(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               V3d_TypeOfOrientation.V3d_Ypos);
         }
         return;
     }
-    internal unsafe static void dcm(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_BackView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            dzv(
-              dob(
+            V3d_View_SetProj(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               V3d_TypeOfOrientation.V3d_Xneg);
         }
         return;
     }
-    internal unsafe static void dcn(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_RightView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            dzv(
-              dob(
+            V3d_View_SetProj(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               V3d_TypeOfOrientation.V3d_Yneg);
         }
         return;
     }
-    internal unsafe static void dco(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_BottomView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            dzv(
-              dob(
+            V3d_View_SetProj(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               V3d_TypeOfOrientation.V3d_Zneg);
         }
         return;
     }
-    internal unsafe static void dcp(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_AxoView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            dzv(
-              dob(
+            V3d_View_SetProj(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               V3d_TypeOfOrientation.V3d_XposYnegZpos);
         }
         return;
     }
     /// <summary>
-    /// egu is called with 0.01 and two flags first, and egt follows it on the same view, so egt
-    /// operates on whatever state egu leaves.
+    /// V3d_View_FitAll is called with 0.01 and two flags first, and V3d_View_ZFitAll follows it on the same view, so V3d_View_ZFitAll
+    /// operates on whatever state V3d_View_FitAll leaves.
     /// </summary>
-    internal unsafe static void dcq(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_ZoomAllView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            egu(
-              dob(
+            V3d_View_FitAll(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               (double)0.01,
               0u,
               1u);
-            egt(
-              dob(
+            V3d_View_ZFitAll(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               1);
         }
@@ -971,29 +971,29 @@ internal partial class Module1
     /// Returns -1 as a sentinel when there is no view; otherwise the kernel's double result is
     /// narrowed to float, which can lose precision.
     /// </summary>
-    internal unsafe static float dcr(TALRAVIOKernel* a)
+    internal unsafe static float TALRAVIOKernel_Scale(TALRAVIOKernel* a)
     {
         float b;
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) != 0)
         {
             b = (float)-1;
         }
         else
         {
-            b = (float)(double)egs(
-                  dob(
+            b = (float)(double)V3d_View_Scale(
+                  Handle_V3d_View_Get(
                     (Handle_V3d_View*)((byte*)a + 4)));
         }
         return b;
     }
-    internal unsafe static void dcs(TALRAVIOKernel* a)
+    internal unsafe static void TALRAVIOKernel_ResetView(TALRAVIOKernel* a)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            egr(
-              dob(
+            V3d_View_Reset(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               1u);
         }
@@ -1004,13 +1004,13 @@ internal partial class Module1
     /// type uses; for example r = 128 gives 128 / 255 ≈ 0.502. Values outside 0..255 are not
     /// clamped here.
     /// </summary>
-    internal unsafe static void dcw(TALRAVIOKernel* a, int r, int g, int b)
+    internal unsafe static void TALRAVIOKernel_SetBackgroundColor(TALRAVIOKernel* a, int r, int g, int b)
     {
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) == 0)
         {
-            ege(
-              dob(
+            V3d_View_SetBackgroundColor(
+              Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               Quantity_TypeOfColor.Quantity_TOC_RGB,
               (double)r / (double)255,
@@ -1022,14 +1022,14 @@ internal partial class Module1
     /// <summary>
     /// Always returns 6.5 whatever the kernel state; the argument is not read.
     /// </summary>
-    internal unsafe static float dcy(TALRAVIOKernel* a)
+    internal unsafe static float TALRAVIOKernel_GetOCCVersion(TALRAVIOKernel* a)
     {
         float b = (float)6.5;
         return b;
     }
-    internal unsafe static void ddc(Handle_TPrsStd_AISPresentation* a)
+    internal unsafe static void Handle_TPrsStd_AISPresentation_Release(Handle_TPrsStd_AISPresentation* a)
     {
-        bgi(
+        Handle_TDF_Attribute_Release(
           ((Handle_TDF_Attribute*)a));
         return;
     }
@@ -1037,160 +1037,160 @@ internal partial class Module1
     /// Releases the trimmed-curve handle held at byte offset 4 inside the maker; the same offset
     /// pattern is used for the plane, line and B-spline makers below.
     /// </summary>
-    internal unsafe static void dde(GCE2d_MakeSegment* a)
+    internal unsafe static void GCE2d_MakeSegment_Release(GCE2d_MakeSegment* a)
     {
-        ddf(
+        Handle_Geom2d_TrimmedCurve_Release(
           ((Handle_Geom2d_TrimmedCurve*)((byte*)a + 4)));
         return;
     }
-    internal unsafe static void ddf(Handle_Geom2d_TrimmedCurve* a)
+    internal unsafe static void Handle_Geom2d_TrimmedCurve_Release(Handle_Geom2d_TrimmedCurve* a)
     {
-        cqq(
+        Handle_Geom2d_BoundedCurve_Release(
           ((Handle_Geom2d_BoundedCurve*)a));
         return;
     }
-    internal unsafe static void ddj(Handle_ShapeSchema* a)
+    internal unsafe static void Handle_ShapeSchema_Release(Handle_ShapeSchema* a)
     {
-        bfu(
+        Handle_Storage_Schema_Release(
           ((Handle_Storage_Schema*)a));
         return;
     }
-    internal unsafe static void ddk(Handle_Storage_Data* a)
+    internal unsafe static void Handle_Storage_Data_Release(Handle_Storage_Data* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void ddl(Handle_Storage_Root* a)
+    internal unsafe static void Handle_Storage_Root_Release(Handle_Storage_Root* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void ddm(Handle_PTopoDS_HShape* a)
+    internal unsafe static void Handle_PTopoDS_HShape_Release(Handle_PTopoDS_HShape* a)
     {
-        bfo(
+        Handle_ObjMgt_ExternShareable_Release(
           ((Handle_ObjMgt_ExternShareable*)a));
         return;
     }
-    internal unsafe static void ddp(ShapeSchema* a)
+    internal unsafe static void ShapeSchema_Delete(ShapeSchema* a)
     {
-        ddo(
+        Storage_Schema_Delete(
           ((Storage_Schema*)a));
         return;
     }
-    internal unsafe static void ddq(Handle_Storage_CallBack* a)
+    internal unsafe static void Handle_Storage_CallBack_Release(Handle_Storage_CallBack* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void ddr(
+    internal unsafe static void Handle_Storage_HArrayOfSchema_Release(
       Handle_Storage_HArrayOfSchema* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void ddt(IGESControl_Reader* a)
+    internal unsafe static void IGESControl_Reader_Release(IGESControl_Reader* a)
     {
-        bga(((XSControl_Reader*)a));
+        XSControl_Reader_Release(((XSControl_Reader*)a));
         return;
     }
-    internal unsafe static void ddu(Handle_AIS_TexturedShape* a)
+    internal unsafe static void Handle_AIS_TexturedShape_Release(Handle_AIS_TexturedShape* a)
     {
-        boy(((Handle_AIS_Shape*)a));
+        Handle_AIS_Shape_Release(((Handle_AIS_Shape*)a));
         return;
     }
-    internal unsafe static void ddv(IGESCAFControl_Reader* a)
+    internal unsafe static void IGESCAFControl_Reader_Release(IGESCAFControl_Reader* a)
     {
-        ddt(
+        IGESControl_Reader_Release(
           ((IGESControl_Reader*)a));
         return;
     }
-    internal unsafe static void ddx(STEPControl_Reader* a)
+    internal unsafe static void STEPControl_Reader_Release(STEPControl_Reader* a)
     {
-        bga(((XSControl_Reader*)a));
+        XSControl_Reader_Release(((XSControl_Reader*)a));
         return;
     }
-    internal unsafe static void dec(Handle_Prs3d_PointAspect* a)
+    internal unsafe static void Handle_Prs3d_PointAspect_Release(Handle_Prs3d_PointAspect* a)
     {
-        bev(((Handle_Prs3d_BasicAspect*)a));
+        Handle_Prs3d_BasicAspect_Release(((Handle_Prs3d_BasicAspect*)a));
         return;
     }
-    internal unsafe static void dee(Handle_TDataStd_Integer* a)
+    internal unsafe static void Handle_TDataStd_Integer_Release(Handle_TDataStd_Integer* a)
     {
-        bgi(
+        Handle_TDF_Attribute_Release(
           ((Handle_TDF_Attribute*)a));
         return;
     }
-    internal unsafe static void deh(
+    internal unsafe static void Handle_Transfer_FinderProcess_Release(
       Handle_Transfer_FinderProcess* a)
     {
-        bge(
+        Handle_Transfer_ProcessForFinder_Release(
           ((Handle_Transfer_ProcessForFinder*)a));
         return;
     }
-    internal unsafe static void dei(Handle_IGESData_IGESModel* a)
+    internal unsafe static void Handle_IGESData_IGESModel_Release(Handle_IGESData_IGESModel* a)
     {
-        bgd(
+        Handle_Interface_InterfaceModel_Release(
           ((Handle_Interface_InterfaceModel*)a));
         return;
     }
-    internal unsafe static void dek(Handle_IGESData_Protocol* a)
+    internal unsafe static void Handle_IGESData_Protocol_Release(Handle_IGESData_Protocol* a)
     {
-        bgf(
+        Handle_Interface_Protocol_Release(
           ((Handle_Interface_Protocol*)a));
         return;
     }
-    internal unsafe static void den(Handle_Interface_NodeOfGeneralLib* a)
+    internal unsafe static void Handle_Interface_NodeOfGeneralLib_Release(Handle_Interface_NodeOfGeneralLib* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void deo(
+    internal unsafe static void Handle_IGESData_NodeOfSpecificLib_Release(
       Handle_IGESData_NodeOfSpecificLib* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
     /// <summary>
     /// Casts the writer itself to a work-session handle, so this relies on that handle being the
     /// writer's first member.
     /// </summary>
-    internal unsafe static void deq(STEPControl_Writer* a)
+    internal unsafe static void STEPControl_Writer_Release(STEPControl_Writer* a)
     {
-        bgc(((Handle_XSControl_WorkSession*)a));
+        Handle_XSControl_WorkSession_Release(((Handle_XSControl_WorkSession*)a));
         return;
     }
-    internal unsafe static void des(TopoDS_Compound* a)
+    internal unsafe static void TopoDS_Compound_Release(TopoDS_Compound* a)
     {
-        bkz(((TopoDS_Shape*)a));
+        TopoDS_Shape_Release(((TopoDS_Shape*)a));
         return;
     }
     /// <summary>
     /// Releases the mesh handle at byte offset 24 inside the STL writer.
     /// </summary>
-    internal unsafe static void det(StlAPI_Writer* a)
+    internal unsafe static void StlAPI_Writer_Release(StlAPI_Writer* a)
     {
-        deu(
+        Handle_StlMesh_Mesh_Release(
           ((Handle_StlMesh_Mesh*)((byte*)a + 24)));
         return;
     }
-    internal unsafe static void deu(Handle_StlMesh_Mesh* a)
+    internal unsafe static void Handle_StlMesh_Mesh_Release(Handle_StlMesh_Mesh* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dex(Handle_VrmlConverter_Drawer* a)
+    internal unsafe static void Handle_VrmlConverter_Drawer_Release(Handle_VrmlConverter_Drawer* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dey(Handle_VrmlConverter_Projector* a)
+    internal unsafe static void Handle_VrmlConverter_Projector_Release(Handle_VrmlConverter_Projector* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dez(Handle_Vrml_Material* a)
+    internal unsafe static void Handle_Vrml_Material_Release(Handle_Vrml_Material* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
     /// <summary>
@@ -1198,23 +1198,23 @@ internal partial class Module1
     /// a four-byte BOOL.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool dfb(TALRAVIOKernel* a)
+    internal unsafe static bool TALRAVIOKernel_IsObjectSelected(TALRAVIOKernel* a)
     {
         byte b;
         bool g;
         // A null context gives false without calling into the kernel.
-        if (bmr(
+        if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 12)) != 0)
         {
             g = false;
         }
         else
         {
-            // ego is called before egm, so the value egm returns reflects the state left by ego.
-            ego(
-              dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)));
-            if (egm(
-                  dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12))) != 0)
+            // AIS_InteractiveContext_InitCurrent is called before AIS_InteractiveContext_MoreCurrent, so the value AIS_InteractiveContext_MoreCurrent returns reflects the state left by AIS_InteractiveContext_InitCurrent.
+            AIS_InteractiveContext_InitCurrent(
+              Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)));
+            if (AIS_InteractiveContext_MoreCurrent(
+                  Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12))) != 0)
             {
                 b = 1;
             }
@@ -1242,20 +1242,20 @@ internal partial class Module1
         int b = 1;
         return b;
     }
-    internal unsafe static void dfs(BRepPrim_Wedge* a)
+    internal unsafe static void BRepPrim_Wedge_Release(BRepPrim_Wedge* a)
     {
-        dfv(((BRepPrim_GWedge*)a));
+        BRepPrim_GWedge_Release(((BRepPrim_GWedge*)a));
         return;
     }
-    internal unsafe static void dft(BRepPrimAPI_MakeOneAxis* a)
+    internal unsafe static void BRepPrimAPI_MakeOneAxis_Release(BRepPrimAPI_MakeOneAxis* a)
     {
-        bhg(
+        BRepBuilderAPI_MakeShape_Release(
           ((BRepBuilderAPI_MakeShape*)a));
         return;
     }
-    internal unsafe static void dfu(BRepPrim_Cylinder* a)
+    internal unsafe static void BRepPrim_Cylinder_Release(BRepPrim_Cylinder* a)
     {
-        dfw(((BRepPrim_Revolution*)a));
+        BRepPrim_Revolution_Release(((BRepPrim_Revolution*)a));
         return;
     }
     /// <summary>
@@ -1263,161 +1263,161 @@ internal partial class Module1
     /// here, so the caller must ensure the context exists before calling. myWidth is not read, and
     /// the result is always 1.
     /// </summary>
-    internal unsafe static int dfx(TALRAVIOKernel* a, int myWidth)
+    internal unsafe static int TALRAVIOKernel_ActivateFaceSelection(TALRAVIOKernel* a, int myWidth)
     {
-        eco(
-          dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
+        AIS_InteractiveContext_OpenLocalContext(
+          Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
           1u,
           1u,
           0u,
           0u);
-        // Runs after eco so that face is the shape type in effect once the preceding eco call has
+        // Runs after AIS_InteractiveContext_OpenLocalContext so that face is the shape type in effect once the preceding AIS_InteractiveContext_OpenLocalContext call has
         // taken effect.
-        ecn(
-          dnv((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
+        AIS_InteractiveContext_ActivateStandardMode(
+          Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
           TopAbs_ShapeEnum.TopAbs_FACE);
         int b = 1;
         return b;
     }
-    internal unsafe static void dge(Handle_Prs3d_TextAspect* a)
+    internal unsafe static void Handle_Prs3d_TextAspect_Release(Handle_Prs3d_TextAspect* a)
     {
-        bev(((Handle_Prs3d_BasicAspect*)a));
+        Handle_Prs3d_BasicAspect_Release(((Handle_Prs3d_BasicAspect*)a));
         return;
     }
-    internal unsafe static void dgf(Handle_Visual3d_ViewManager* a)
+    internal unsafe static void Handle_Visual3d_ViewManager_Release(Handle_Visual3d_ViewManager* a)
     {
-        bcx(
+        Handle_Graphic3d_StructureManager_Release(
           ((Handle_Graphic3d_StructureManager*)a));
         return;
     }
-    internal unsafe static void dgh(Handle_AIS_LengthDimension* a)
+    internal unsafe static void Handle_AIS_LengthDimension_Release(Handle_AIS_LengthDimension* a)
     {
-        ctk(
+        Handle_AIS_Relation_Release(
           ((Handle_AIS_Relation*)a));
         return;
     }
-    internal unsafe static void dgr(Handle_AIS_DiameterDimension* a)
+    internal unsafe static void Handle_AIS_DiameterDimension_Release(Handle_AIS_DiameterDimension* a)
     {
-        ctk(
+        Handle_AIS_Relation_Release(
           ((Handle_AIS_Relation*)a));
         return;
     }
-    internal unsafe static void dgs(Handle_TPrsStd_DriverTable* a)
+    internal unsafe static void Handle_TPrsStd_DriverTable_Release(Handle_TPrsStd_DriverTable* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dgt(Handle_TDataXtd_Constraint* a)
+    internal unsafe static void Handle_TDataXtd_Constraint_Release(Handle_TDataXtd_Constraint* a)
     {
-        bgi(
+        Handle_TDF_Attribute_Release(
           ((Handle_TDF_Attribute*)a));
         return;
     }
-    internal unsafe static void dgu(Handle_TPrsStd_ConstraintDriver* a)
+    internal unsafe static void Handle_TPrsStd_ConstraintDriver_Release(Handle_TPrsStd_ConstraintDriver* a)
     {
-        csk(
+        Handle_TPrsStd_Driver_Release(
           ((Handle_TPrsStd_Driver*)a));
         return;
     }
-    internal unsafe static void dgv(Handle_AIS_ParallelRelation* a)
+    internal unsafe static void Handle_AIS_ParallelRelation_Release(Handle_AIS_ParallelRelation* a)
     {
-        ctk(
+        Handle_AIS_Relation_Release(
           ((Handle_AIS_Relation*)a));
         return;
     }
-    internal unsafe static void dgw(Handle_TFunction_Scope* a)
+    internal unsafe static void Handle_TFunction_Scope_Release(Handle_TFunction_Scope* a)
     {
-        bgi(
+        Handle_TDF_Attribute_Release(
           ((Handle_TDF_Attribute*)a));
         return;
     }
-    internal unsafe static TopoDS_Vertex* dgz(TopoDS_Vertex* a, TopoDS_Vertex* b)
+    internal unsafe static TopoDS_Vertex* TopoDS_Vertex_Assign(TopoDS_Vertex* a, TopoDS_Vertex* b)
     {
-        cfr(
+        TopoDS_Shape_Assign(
           ((TopoDS_Shape*)a),
           ((TopoDS_Shape*)b));
         TopoDS_Vertex* g = ((TopoDS_Vertex*)a);
         return g;
     }
-    internal unsafe static TopoDS_Wire* dha(TopoDS_Wire* a, TopoDS_Wire* b)
+    internal unsafe static TopoDS_Wire* TopoDS_Wire_Assign(TopoDS_Wire* a, TopoDS_Wire* b)
     {
-        cfr(
+        TopoDS_Shape_Assign(
           ((TopoDS_Shape*)a),
           ((TopoDS_Shape*)b));
         TopoDS_Wire* g = ((TopoDS_Wire*)a);
         return g;
     }
-    internal unsafe static TopoDS_Face* dhb(TopoDS_Face* a, TopoDS_Face* b)
+    internal unsafe static TopoDS_Face* TopoDS_Face_Assign(TopoDS_Face* a, TopoDS_Face* b)
     {
-        cfr(
+        TopoDS_Shape_Assign(
           ((TopoDS_Shape*)a),
           ((TopoDS_Shape*)b));
         TopoDS_Face* g = ((TopoDS_Face*)a);
         return g;
     }
-    internal unsafe static void dhe(BRepOffsetAPI_MakeThickSolid* a)
+    internal unsafe static void BRepOffsetAPI_MakeThickSolid_Release(BRepOffsetAPI_MakeThickSolid* a)
     {
-        dhv(
+        BRepOffsetAPI_MakeOffsetShape_Release(
           ((BRepOffsetAPI_MakeOffsetShape*)a));
         return;
     }
-    internal unsafe static void dhf(GC_MakePlane* a)
+    internal unsafe static void GC_MakePlane_Release(GC_MakePlane* a)
     {
-        cdt(
+        Handle_Geom_Plane_Release(
           ((Handle_Geom_Plane*)((byte*)a + 4)));
         return;
     }
-    internal unsafe static void dhg(Handle_AIS_AngleDimension* a)
+    internal unsafe static void Handle_AIS_AngleDimension_Release(Handle_AIS_AngleDimension* a)
     {
-        ctk(
+        Handle_AIS_Relation_Release(
           ((Handle_AIS_Relation*)a));
         return;
     }
-    internal unsafe static void dhi(GCE2d_MakeLine* a)
+    internal unsafe static void GCE2d_MakeLine_Release(GCE2d_MakeLine* a)
     {
-        dhy(
+        Handle_Geom2d_Line_Release(
           ((Handle_Geom2d_Line*)((byte*)a + 4)));
         return;
     }
-    internal unsafe static void dhj(Handle_V3d_Plane* a)
+    internal unsafe static void Handle_V3d_Plane_Release(Handle_V3d_Plane* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dhm(GeomAPI_PointsToBSpline* a)
+    internal unsafe static void GeomAPI_PointsToBSpline_Release(GeomAPI_PointsToBSpline* a)
     {
-        ckv(
+        Handle_Geom_BSplineCurve_Release(
           ((Handle_Geom_BSplineCurve*)((byte*)a + 4)));
         return;
     }
-    internal unsafe static void dhn(Handle_HLRBRep_Algo* a)
+    internal unsafe static void Handle_HLRBRep_Algo_Release(Handle_HLRBRep_Algo* a)
     {
-        cui(
+        Handle_HLRBRep_InternalAlgo_Release(
           ((Handle_HLRBRep_InternalAlgo*)a));
         return;
     }
     /// <summary>
     /// Releases the algorithm handle assumed to be the first member of HLRBRep_HLRToShape.
     /// </summary>
-    internal unsafe static void dho(HLRBRep_HLRToShape* a)
+    internal unsafe static void HLRBRep_HLRToShape_Release(HLRBRep_HLRToShape* a)
     {
-        dhn(
+        Handle_HLRBRep_Algo_Release(
           ((Handle_HLRBRep_Algo*)a));
         return;
     }
-    internal unsafe static void dhp(Prs3d_Projector* a)
+    internal unsafe static void Prs3d_Projector_Delete(Prs3d_Projector* a)
     {
-        bmq(((MMgt_TShared*)a));
+        MMgt_TShared_Delete(((MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dhu(Handle_ShapeAnalysis_Surface* a)
+    internal unsafe static void Handle_ShapeAnalysis_Surface_Release(Handle_ShapeAnalysis_Surface* a)
     {
-        bcs(((Handle_MMgt_TShared*)a));
+        Handle_MMgt_TShared_Release(((Handle_MMgt_TShared*)a));
         return;
     }
-    internal unsafe static void dhw(BRepFilletAPI_LocalOperation* a)
+    internal unsafe static void BRepFilletAPI_LocalOperation_Release(BRepFilletAPI_LocalOperation* a)
     {
-        bhg(
+        BRepBuilderAPI_MakeShape_Release(
           ((BRepBuilderAPI_MakeShape*)a));
         return;
     }

@@ -3,7 +3,7 @@ using System;
 internal unsafe partial class Module1
 {
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_PolDriverByLabel* bir(
+    internal static Handle_TGCADFunction_PolDriverByLabel* Handle_TGCADFunction_PolDriverByLabel_Init(
         Handle_TGCADFunction_PolDriverByLabel* a,
         Handle_TGCADFunction_PolDriverByLabel* aHandle
     )
@@ -11,241 +11,241 @@ internal unsafe partial class Module1
         // Assignment goes through the base driver-handle form after casting both sides; the typed
         // handle is returned so assignments can chain. Every driver-handle pair below follows this
         // shape.
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_PolDriverByLabel* bis(
+    internal static TGCADFunction_PolDriverByLabel* Handle_TGCADFunction_PolDriverByLabel_Get(
         Handle_TGCADFunction_PolDriverByLabel* a
     )
     {
         // Yields the raw object pointer held in the handle, cast to the driver type; no type check
         // is made, so the handle must really hold this driver. For a null handle this returns the
         // marker value as a pointer.
-        var rhs = (TGCADFunction_PolDriverByLabel*)bla(
+        var rhs = (TGCADFunction_PolDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static Handle_TGCADFunction_SloDriverByLabel* bit(
+    internal static Handle_TGCADFunction_SloDriverByLabel* Handle_TGCADFunction_SloDriverByLabel_Init(
         Handle_TGCADFunction_SloDriverByLabel* a
     )
     {
-        // One-argument form works on the handle alone through bhq; the two-argument overload of
+        // One-argument form works on the handle alone through Handle_TFunction_Driver_Init; the two-argument overload of
         // the same name does the copy.
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_SloDriverByLabel* bit(
+    internal static Handle_TGCADFunction_SloDriverByLabel* Handle_TGCADFunction_SloDriverByLabel_Init(
         Handle_TGCADFunction_SloDriverByLabel* a,
         Handle_TGCADFunction_SloDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_SloDriverByLabel* biu(
+    internal static TGCADFunction_SloDriverByLabel* Handle_TGCADFunction_SloDriverByLabel_Get(
         Handle_TGCADFunction_SloDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_SloDriverByLabel*)bla(
+        var rhs = (TGCADFunction_SloDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static Handle_TGCADFunction_EliDriverByLabel* biv(
+    internal static Handle_TGCADFunction_EliDriverByLabel* Handle_TGCADFunction_EliDriverByLabel_Init(
         Handle_TGCADFunction_EliDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_EliDriverByLabel* biv(
+    internal static Handle_TGCADFunction_EliDriverByLabel* Handle_TGCADFunction_EliDriverByLabel_Init(
         Handle_TGCADFunction_EliDriverByLabel* a,
         Handle_TGCADFunction_EliDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_EliDriverByLabel* biw(
+    internal static TGCADFunction_EliDriverByLabel* Handle_TGCADFunction_EliDriverByLabel_Get(
         Handle_TGCADFunction_EliDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_EliDriverByLabel*)bla(
+        var rhs = (TGCADFunction_EliDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static Handle_TGCADFunction_MirDriverByLabel* bix(
+    internal static Handle_TGCADFunction_MirDriverByLabel* Handle_TGCADFunction_MirDriverByLabel_Init(
         Handle_TGCADFunction_MirDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_MirDriverByLabel* bix(
+    internal static Handle_TGCADFunction_MirDriverByLabel* Handle_TGCADFunction_MirDriverByLabel_Init(
         Handle_TGCADFunction_MirDriverByLabel* a,
         Handle_TGCADFunction_MirDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_MirDriverByLabel* biy(
+    internal static TGCADFunction_MirDriverByLabel* Handle_TGCADFunction_MirDriverByLabel_Get(
         Handle_TGCADFunction_MirDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_MirDriverByLabel*)bla(
+        var rhs = (TGCADFunction_MirDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static Handle_TGCADFunction_OffDriverByLabel* biz(
+    internal static Handle_TGCADFunction_OffDriverByLabel* Handle_TGCADFunction_OffDriverByLabel_Init(
         Handle_TGCADFunction_OffDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_OffDriverByLabel* biz(
+    internal static Handle_TGCADFunction_OffDriverByLabel* Handle_TGCADFunction_OffDriverByLabel_Init(
         Handle_TGCADFunction_OffDriverByLabel* a,
         Handle_TGCADFunction_OffDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_OffDriverByLabel* bja(
+    internal static TGCADFunction_OffDriverByLabel* Handle_TGCADFunction_OffDriverByLabel_Get(
         Handle_TGCADFunction_OffDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_OffDriverByLabel*)bla(
+        var rhs = (TGCADFunction_OffDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static Handle_TGCADFunction_ExtDriverByLabel* bjb(
+    internal static Handle_TGCADFunction_ExtDriverByLabel* Handle_TGCADFunction_ExtDriverByLabel_Init(
         Handle_TGCADFunction_ExtDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_ExtDriverByLabel* bjb(
+    internal static Handle_TGCADFunction_ExtDriverByLabel* Handle_TGCADFunction_ExtDriverByLabel_Init(
         Handle_TGCADFunction_ExtDriverByLabel* a,
         Handle_TGCADFunction_ExtDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_ExtDriverByLabel* bjc(
+    internal static TGCADFunction_ExtDriverByLabel* Handle_TGCADFunction_ExtDriverByLabel_Get(
         Handle_TGCADFunction_ExtDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_ExtDriverByLabel*)bla(
+        var rhs = (TGCADFunction_ExtDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static Handle_TGCADFunction_RevDriverByLabel* bjd(
+    internal static Handle_TGCADFunction_RevDriverByLabel* Handle_TGCADFunction_RevDriverByLabel_Init(
         Handle_TGCADFunction_RevDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_RevDriverByLabel* bjd(
+    internal static Handle_TGCADFunction_RevDriverByLabel* Handle_TGCADFunction_RevDriverByLabel_Init(
         Handle_TGCADFunction_RevDriverByLabel* a,
         Handle_TGCADFunction_RevDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_RevDriverByLabel* bje(
+    internal static TGCADFunction_RevDriverByLabel* Handle_TGCADFunction_RevDriverByLabel_Get(
         Handle_TGCADFunction_RevDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_RevDriverByLabel*)bla(
+        var rhs = (TGCADFunction_RevDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static Handle_TGCADFunction_SwepDriverByLabel* bjf(
+    internal static Handle_TGCADFunction_SwepDriverByLabel* Handle_TGCADFunction_SwepDriverByLabel_Init(
         Handle_TGCADFunction_SwepDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_SwepDriverByLabel* bjf(
+    internal static Handle_TGCADFunction_SwepDriverByLabel* Handle_TGCADFunction_SwepDriverByLabel_Init(
         Handle_TGCADFunction_SwepDriverByLabel* a,
         Handle_TGCADFunction_SwepDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_SwepDriverByLabel* bjg(
+    internal static TGCADFunction_SwepDriverByLabel* Handle_TGCADFunction_SwepDriverByLabel_Get(
         Handle_TGCADFunction_SwepDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_SwepDriverByLabel*)bla(
+        var rhs = (TGCADFunction_SwepDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static Handle_TGCADFunction_FaceDriverByLabel* bjh(
+    internal static Handle_TGCADFunction_FaceDriverByLabel* Handle_TGCADFunction_FaceDriverByLabel_Init(
         Handle_TGCADFunction_FaceDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_FaceDriverByLabel* bjh(
+    internal static Handle_TGCADFunction_FaceDriverByLabel* Handle_TGCADFunction_FaceDriverByLabel_Init(
         Handle_TGCADFunction_FaceDriverByLabel* a,
         Handle_TGCADFunction_FaceDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static TGCADFunction_FaceDriverByLabel* bji(
+    internal static TGCADFunction_FaceDriverByLabel* Handle_TGCADFunction_FaceDriverByLabel_Get(
         Handle_TGCADFunction_FaceDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_FaceDriverByLabel*)bla(
+        var rhs = (TGCADFunction_FaceDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static uint bjj(TDF_ChildIterator* a)
+    internal static uint TDF_ChildIterator_More(TDF_ChildIterator* a)
     {
         // Reads the first word of the iterator and maps any nonzero value to 1 and zero to 0, so
         // the result is always 0 or 1.
@@ -253,33 +253,33 @@ internal unsafe partial class Module1
         var rhs = (uint)b;
         return rhs;
     }
-    internal static void bjm(Handle_TDF_Reference* a)
+    internal static void Handle_TDF_Reference_Release(Handle_TDF_Reference* a)
     {
         // Release goes through the common attribute handle; the attribute types below all share
         // this path.
-        bgi((Handle_TDF_Attribute*)a);
+        Handle_TDF_Attribute_Release((Handle_TDF_Attribute*)a);
     }
-    internal static void bjo(Handle_TDataStd_Real* a)
+    internal static void Handle_TDataStd_Real_Release(Handle_TDataStd_Real* a)
     {
-        bgi((Handle_TDF_Attribute*)a);
+        Handle_TDF_Attribute_Release((Handle_TDF_Attribute*)a);
     }
-    internal static void bjp(Handle_TDataStd_Name* a)
+    internal static void Handle_TDataStd_Name_Release(Handle_TDataStd_Name* a)
     {
-        bgi((Handle_TDF_Attribute*)a);
+        Handle_TDF_Attribute_Release((Handle_TDF_Attribute*)a);
     }
-    internal static void bjq(Handle_TFunction_Function* a)
+    internal static void Handle_TFunction_Function_Release(Handle_TFunction_Function* a)
     {
-        bgi((Handle_TDF_Attribute*)a);
+        Handle_TDF_Attribute_Release((Handle_TDF_Attribute*)a);
     }
-    internal static void bjs(Handle_TFunction_DriverTable* a)
+    internal static void Handle_TFunction_DriverTable_Release(Handle_TFunction_DriverTable* a)
     {
         // The driver table handle is released through the shared-handle path, not the attribute
         // path used above.
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bky(TCollection_ExtendedString* a)
+    internal static void TCollection_ExtendedString_Release(TCollection_ExtendedString* a)
     {
-        dsg(a);
+        TCollection_ExtendedString_Destroy(a);
     }
 
     internal static int MessageBox(
@@ -295,30 +295,30 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static Standard_Transient* bla(Handle_Standard_Transient* a)
+    internal static Standard_Transient* Handle_Standard_Transient_ControlAccess(Handle_Standard_Transient* a)
     {
         var rhs = *(Standard_Transient**)a;
         return rhs;
     }
-    internal static Handle_Standard_Transient* bco(Handle_Standard_Transient* a)
+    internal static Handle_Standard_Transient* Handle_Standard_Transient_Init(Handle_Standard_Transient* a)
     {
         *(nint*)a = -16973824;
         return a;
     }
-    internal static Handle_MMgt_TShared* bcr(Handle_MMgt_TShared* a)
+    internal static Handle_MMgt_TShared* Handle_MMgt_TShared_Init(Handle_MMgt_TShared* a)
     {
-        bco((Handle_Standard_Transient*)a);
+        Handle_Standard_Transient_Init((Handle_Standard_Transient*)a);
         return a;
     }
-    internal static Handle_TGCADFunction_ArcDriver* blb(
+    internal static Handle_TGCADFunction_ArcDriver* Handle_TGCADFunction_ArcDriver_Assign(
         Handle_TGCADFunction_ArcDriver* a,
         Handle_TGCADFunction_ArcDriver* aHandle
     )
     {
-        // Copies the raw object pointer out of aHandle and hands it to dtx with the target handle;
-        // a itself is returned for chaining. The same pattern is used by bmp, bmt, bnt, bom, bpr,
-        // bqk, bsh, bsz and btu.
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        // Copies the raw object pointer out of aHandle and hands it to Handle_Standard_Transient_Assign with the target handle;
+        // a itself is returned for chaining. The same pattern is used by Handle_Standard_Type_Assign, Handle_TGCADFunction_ArcDriverByLabel_Assign, Handle_TGCADFunction_BoxDriver_Assign, Handle_TGCADFunction_CirDriverByLabel_Assign, Handle_TGCADFunction_CliDriver_Assign,
+        // Handle_TGCADFunction_DrafDriverByLabel_Assign, Handle_TGCADFunction_EliDriver_Assign, Handle_TGCADFunction_EliDriverByLabel_Assign and Handle_TGCADFunction_ExtCutDriverByLabel_Assign.
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_ArcDriver* result = a;
@@ -326,268 +326,268 @@ internal unsafe partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_Geom_BoundedCurve* blj(
+    internal static Handle_Geom_BoundedCurve* Handle_Geom_BoundedCurve_Init(
         Handle_Geom_BoundedCurve* a,
         Handle_Geom_BoundedCurve* aHandle
     )
     {
-        bfk((Handle_Geom_Curve*)a, (Handle_Geom_Curve*)aHandle);
+        Handle_Geom_Curve_Init((Handle_Geom_Curve*)a, (Handle_Geom_Curve*)aHandle);
         return a;
     }
-    internal static void blk(Handle_Geom_Curve* a)
+    internal static void Handle_Geom_Curve_Release(Handle_Geom_Curve* a)
     {
-        bfh((Handle_Geom_Geometry*)a);
+        Handle_Geom_Geometry_Release((Handle_Geom_Geometry*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_Geom_TrimmedCurve* bll(
+    internal static Handle_Geom_TrimmedCurve* Handle_Geom_TrimmedCurve_Init(
         Handle_Geom_TrimmedCurve* a,
         Handle_Geom_TrimmedCurve* aHandle
     )
     {
         // Trimmed-curve assignment steps up one level to bounded curve, which in turn steps up to
-        // curve in blj.
-        blj((Handle_Geom_BoundedCurve*)a, (Handle_Geom_BoundedCurve*)aHandle);
+        // curve in Handle_Geom_BoundedCurve_Init.
+        Handle_Geom_BoundedCurve_Init((Handle_Geom_BoundedCurve*)a, (Handle_Geom_BoundedCurve*)aHandle);
         return a;
     }
-    internal static void blm(Handle_Geom_BoundedCurve* a)
+    internal static void Handle_Geom_BoundedCurve_Release(Handle_Geom_BoundedCurve* a)
     {
-        blk((Handle_Geom_Curve*)a);
+        Handle_Geom_Curve_Release((Handle_Geom_Curve*)a);
     }
-    internal static void blp(TFunction_Driver* a)
+    internal static void TFunction_Driver_Delete(TFunction_Driver* a)
     {
-        bmq((MMgt_TShared*)a);
+        MMgt_TShared_Delete((MMgt_TShared*)a);
     }
-    internal static void blt(GC_MakeArcOfCircle* a)
+    internal static void GC_MakeArcOfCircle_Release(GC_MakeArcOfCircle* a)
     {
         // The trimmed-curve handle sits 4 bytes into the arc maker; this offset depends on the
         // native layout and must move with it.
-        blu((Handle_Geom_TrimmedCurve*)((nint)a + 4));
+        Handle_Geom_TrimmedCurve_Release((Handle_Geom_TrimmedCurve*)((nint)a + 4));
     }
-    internal static void blu(Handle_Geom_TrimmedCurve* a)
+    internal static void Handle_Geom_TrimmedCurve_Release(Handle_Geom_TrimmedCurve* a)
     {
-        blm((Handle_Geom_BoundedCurve*)a);
+        Handle_Geom_BoundedCurve_Release((Handle_Geom_BoundedCurve*)a);
     }
-    internal static void bly(Handle_TNaming_UsedShapes* a)
+    internal static void Handle_TNaming_UsedShapes_Release(Handle_TNaming_UsedShapes* a)
     {
-        bgi((Handle_TDF_Attribute*)a);
+        Handle_TDF_Attribute_Release((Handle_TDF_Attribute*)a);
     }
-    internal static void blz(Handle_TNaming_NamedShape* a)
+    internal static void Handle_TNaming_NamedShape_Release(Handle_TNaming_NamedShape* a)
     {
-        bgi((Handle_TDF_Attribute*)a);
+        Handle_TDF_Attribute_Release((Handle_TDF_Attribute*)a);
     }
-    internal static void bmh(Handle_Standard_Type* a)
+    internal static void Handle_Standard_Type_Release(Handle_Standard_Type* a)
     {
-        bcp((Handle_Standard_Transient*)a);
+        Handle_Standard_Transient_Release((Handle_Standard_Transient*)a);
     }
-    internal static Handle_Standard_Type* bmj(TGCADFunction_ArcDriver* a)
+    internal static Handle_Standard_Type* TGCADFunction_ArcDriver_DynamicType(TGCADFunction_ArcDriver* a)
     {
         // The argument is ignored; the same static type handle is returned for any instance.
-        // Likewise in bnn, boj, bph, bqg, bsa, bsw and btq.
+        // Likewise in TGCADFunction_ArcDriverByLabel_DynamicType, TGCADFunction_BoxDriver_DynamicType, TGCADFunction_CirDriverByLabel_DynamicType, TGCADFunction_CliDriver_DynamicType, TGCADFunction_DrafDriverByLabel_DynamicType, TGCADFunction_EliDriver_DynamicType and TGCADFunction_EliDriverByLabel_DynamicType.
         var rhs = TGCADFunction_ArcDriver_Type_();
         return rhs;
     }
-    internal static uint bmk(
+    internal static uint TGCADFunction_ArcDriver_IsKind(
         TGCADFunction_ArcDriver* a,
         Handle_Standard_Type* b
     )
     {
-        // True when b is exactly this class's type handle (compared by stored pointer in bmm),
-        // otherwise falls back to dtj on the object. The exact match is checked first, so dtj runs
+        // True when b is exactly this class's type handle (compared by stored pointer in Handle_Standard_Transient_Equals),
+        // otherwise falls back to Standard_Transient_IsKind on the object. The exact match is checked first, so Standard_Transient_IsKind runs
         // only when the handles differ.
-        var rhs = (bmm(
+        var rhs = (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_ArcDriver_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
-        || dtj((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
+        || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
         return rhs;
     }
-    internal static void bml(Handle_TGCADFunction_ArcDriver* a)
+    internal static void Handle_TGCADFunction_ArcDriver_Release(Handle_TGCADFunction_ArcDriver* a)
     {
-        bht((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)a);
     }
-    internal static int bmm(Handle_Standard_Transient* a, Handle_Standard_Transient* right)
+    internal static int Handle_Standard_Transient_Equals(Handle_Standard_Transient* a, Handle_Standard_Transient* right)
     {
         // Compares the stored words, not the objects, so two null handles both holding the marker
         // compare equal.
         var rhs = (*(nint*)a == *(nint*)right) ? 1 : 0;
         return rhs;
     }
-    internal static Standard_Transient* bmn(Handle_Standard_Transient* a)
+    internal static Standard_Transient* Handle_Standard_Transient_Get(Handle_Standard_Transient* a)
     {
         var rhs = *(Standard_Transient**)a;
         return rhs;
     }
     internal static void* bmo(uint theSize)
     {
-        // Allocates theSize bytes through dtw and returns the block as is; how much is reserved
+        // Allocates theSize bytes through Standard_Allocate and returns the block as is; how much is reserved
         // and on which heap is decided there.
-        var rhs = dtw(theSize);
+        var rhs = Standard_Allocate(theSize);
         return rhs;
     }
-    internal static Handle_Standard_Type* bcq(
+    internal static Handle_Standard_Type* Handle_Standard_Type_Init(
         Handle_Standard_Type* a,
         Standard_Type* anItem
     )
     {
-        // Stores the item into the handle through the null-aware bco, so a null item leaves the
+        // Stores the item into the handle through the null-aware Handle_Standard_Transient_Init, so a null item leaves the
         // handle holding the null marker.
-        bco((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
+        Handle_Standard_Transient_Init((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
         return a;
     }
-    internal static Handle_Standard_Type* bmp(
+    internal static Handle_Standard_Type* Handle_Standard_Type_Assign(
         Handle_Standard_Type* a,
         Handle_Standard_Type* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_Standard_Type* result = a;
         return result;
     }
-    internal static void bmq(MMgt_TShared* a)
+    internal static void MMgt_TShared_Delete(MMgt_TShared* a)
     {
-        dry((Standard_Transient*)a);
+        Standard_Transient_Delete((Standard_Transient*)a);
     }
-    internal static uint bmr(Handle_Standard_Transient* a)
+    internal static uint Handle_Standard_Transient_IsNull(Handle_Standard_Transient* a)
     {
         // Returns 1 only when the handle's stored word is the null marker -16973824 written by
-        // bco; a real zero word is not treated as null by this test.
+        // Handle_Standard_Transient_Init; a real zero word is not treated as null by this test.
         var rhs = (*(nint*)a == -16973824) ? 1u : 0u;
         return rhs;
     }
-    internal static Standard_Transient* bms(Handle_Standard_Transient* a)
+    internal static Standard_Transient* Handle_Standard_Transient_Access(Handle_Standard_Transient* a)
     {
         var rhs = *(Standard_Transient**)a;
         return rhs;
     }
-    internal static Handle_Standard_Transient* bco(
+    internal static Handle_Standard_Transient* Handle_Standard_Transient_Init(
         Handle_Standard_Transient* a,
         Standard_Transient* anItem
     )
     {
         *(nint*)a = ((anItem == null) ? -16973824 : ((nint)anItem));
-        // dro runs after the pointer is written, so it sees the new item (or the marker) in the
+        // Handle_Standard_Transient_BeginScope runs after the pointer is written, so it sees the new item (or the marker) in the
         // handle.
-        dro(a);
+        Handle_Standard_Transient_BeginScope(a);
         return a;
     }
-    internal static Handle_TGCADFunction_ArcDriverByLabel* bmt(
+    internal static Handle_TGCADFunction_ArcDriverByLabel* Handle_TGCADFunction_ArcDriverByLabel_Assign(
         Handle_TGCADFunction_ArcDriverByLabel* a,
         Handle_TGCADFunction_ArcDriverByLabel* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_ArcDriverByLabel* result = a;
         return result;
     }
-    internal static Handle_TNaming_NamedShape* bmw(Handle_TNaming_NamedShape* a)
+    internal static Handle_TNaming_NamedShape* Handle_TNaming_NamedShape_Init(Handle_TNaming_NamedShape* a)
     {
-        bgg((Handle_TDF_Attribute*)a);
+        Handle_TDF_Attribute_Init((Handle_TDF_Attribute*)a);
         return a;
     }
-    internal static TNaming_NamedShape* bmx(Handle_TNaming_NamedShape* a)
+    internal static TNaming_NamedShape* Handle_TNaming_NamedShape_Get(Handle_TNaming_NamedShape* a)
     {
-        var rhs = (TNaming_NamedShape*)bla(
+        var rhs = (TNaming_NamedShape*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static uint bmy(TopoDS_Shape* S, TopAbs_ShapeEnum T)
+    internal static uint IsOtherShapeType(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
         // Returns 1 only for a non-null shape whose type differs from T; a null shape always
-        // yields 0, so bnr is never reached for it. The same rule is repeated in bop, bqn and btc,
+        // yields 0, so TopoDS_Shape_ShapeType is never reached for it. The same rule is repeated in bop, bqn and btc,
         // which must stay identical.
-        var rhs = (bns(S) == 0
-            && bnr(S) != T) ? 1u : 0u;
+        var rhs = (TopoDS_Shape_IsNull(S) == 0
+            && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
         return rhs;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static TopoDS_Vertex* bnf(
+    internal static TopoDS_Vertex* TopoDS_Vertex_Init(
         TopoDS_Vertex* a,
         TopoDS_Vertex* b
     )
     {
-        bfc((TopoDS_Shape*)a, (TopoDS_Shape*)b);
+        TopoDS_Shape_Init((TopoDS_Shape*)a, (TopoDS_Shape*)b);
         return a;
     }
-    internal static Handle_Standard_Type* bnn(TGCADFunction_ArcDriverByLabel* a)
+    internal static Handle_Standard_Type* TGCADFunction_ArcDriverByLabel_DynamicType(TGCADFunction_ArcDriverByLabel* a)
     {
         var rhs = TGCADFunction_ArcDriverByLabel_Type_();
         return rhs;
     }
-    internal static uint bno(
+    internal static uint TGCADFunction_ArcDriverByLabel_IsKind(
         TGCADFunction_ArcDriverByLabel* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (bmm(
+        var rhs = (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_ArcDriverByLabel_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
-        || dtj((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
+        || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
         return rhs;
     }
-    internal static void bnp(Handle_TGCADFunction_ArcDriverByLabel* a)
+    internal static void Handle_TGCADFunction_ArcDriverByLabel_Release(Handle_TGCADFunction_ArcDriverByLabel* a)
     {
-        bht((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)a);
     }
-    internal static TopoDS_TShape* bnq(Handle_TopoDS_TShape* a)
+    internal static TopoDS_TShape* Handle_TopoDS_TShape_Get(Handle_TopoDS_TShape* a)
     {
-        var rhs = (TopoDS_TShape*)bla(
+        var rhs = (TopoDS_TShape*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static uint bns(TopoDS_Shape* a)
+    internal static uint TopoDS_Shape_IsNull(TopoDS_Shape* a)
     {
         // A shape is tested for null by reading its first word as a transient handle, so the
         // shape's handle must come first in its layout.
-        var rhs = bmr((Handle_Standard_Transient*)a);
+        var rhs = Handle_Standard_Transient_IsNull((Handle_Standard_Transient*)a);
         return rhs;
     }
-    internal static Handle_TGCADFunction_BoxDriver* bnt(
+    internal static Handle_TGCADFunction_BoxDriver* Handle_TGCADFunction_BoxDriver_Assign(
         Handle_TGCADFunction_BoxDriver* a,
         Handle_TGCADFunction_BoxDriver* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_BoxDriver* result = a;
         return result;
     }
-    internal static Handle_Standard_Type* boj(TGCADFunction_BoxDriver* a)
+    internal static Handle_Standard_Type* TGCADFunction_BoxDriver_DynamicType(TGCADFunction_BoxDriver* a)
     {
         var rhs = TGCADFunction_BoxDriver_Type_();
         return rhs;
     }
-    internal static uint bok(
+    internal static uint TGCADFunction_BoxDriver_IsKind(
         TGCADFunction_BoxDriver* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (bmm(
+        var rhs = (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_BoxDriver_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
-        || dtj((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
+        || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
         return rhs;
     }
-    internal static void bol(Handle_TGCADFunction_BoxDriver* a)
+    internal static void Handle_TGCADFunction_BoxDriver_Release(Handle_TGCADFunction_BoxDriver* a)
     {
-        bht((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)a);
     }
-    internal static Handle_TGCADFunction_CirDriverByLabel* bom(
+    internal static Handle_TGCADFunction_CirDriverByLabel* Handle_TGCADFunction_CirDriverByLabel_Assign(
         Handle_TGCADFunction_CirDriverByLabel* a,
         Handle_TGCADFunction_CirDriverByLabel* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_CirDriverByLabel* result = a;
@@ -595,183 +595,183 @@ internal unsafe partial class Module1
     }
     internal static uint bop(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
-        var rhs = (bns(S) == 0
-            && bnr(S) != T) ? 1u : 0u;
+        var rhs = (TopoDS_Shape_IsNull(S) == 0
+            && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
         return rhs;
     }
-    internal static void boq(TopTools_MapOfShape* a)
+    internal static void TopTools_MapOfShape_Release(TopTools_MapOfShape* a)
     {
-        duh(a);
+        TopTools_MapOfShape_Clear(a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static TopoDS_Wire* box(
+    internal static TopoDS_Wire* TopoDS_Wire_Init(
         TopoDS_Wire* a,
         TopoDS_Wire* b
     )
     {
-        bfc((TopoDS_Shape*)a, (TopoDS_Shape*)b);
+        TopoDS_Shape_Init((TopoDS_Shape*)a, (TopoDS_Shape*)b);
         return a;
     }
-    internal static void boy(Handle_AIS_Shape* a)
+    internal static void Handle_AIS_Shape_Release(Handle_AIS_Shape* a)
     {
-        bew((Handle_AIS_InteractiveObject*)a);
+        Handle_AIS_InteractiveObject_Release((Handle_AIS_InteractiveObject*)a);
     }
-    internal static Handle_Standard_Type* bph(TGCADFunction_CirDriverByLabel* a)
+    internal static Handle_Standard_Type* TGCADFunction_CirDriverByLabel_DynamicType(TGCADFunction_CirDriverByLabel* a)
     {
         var rhs = TGCADFunction_CirDriverByLabel_Type_();
         return rhs;
     }
-    internal static uint bpi(
+    internal static uint TGCADFunction_CirDriverByLabel_IsKind(
         TGCADFunction_CirDriverByLabel* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (bmm(
+        var rhs = (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_CirDriverByLabel_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
-        || dtj((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
+        || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
         return rhs;
     }
-    internal static void bpj(Handle_TGCADFunction_CirDriverByLabel* a)
+    internal static void Handle_TGCADFunction_CirDriverByLabel_Release(Handle_TGCADFunction_CirDriverByLabel* a)
     {
-        bht((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)a);
     }
-    internal static AIS_Shape* bpk(Handle_AIS_Shape* a)
+    internal static AIS_Shape* Handle_AIS_Shape_Get(Handle_AIS_Shape* a)
     {
-        var rhs = (AIS_Shape*)bla(
+        var rhs = (AIS_Shape*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
         return rhs;
     }
-    internal static TopoDS_Shape* bpl(AIS_Shape* a)
+    internal static TopoDS_Shape* AIS_Shape_Shape(AIS_Shape* a)
     {
         // The shape is read 208 bytes into the AIS_Shape object; this offset is tied to the native
         // layout, and the returned pointer aliases the object rather than copying the shape.
         var rhs = (TopoDS_Shape*)((nint)a + 208);
         return rhs;
     }
-    internal static Handle_PrsMgr_PresentableObject* bpm(
+    internal static Handle_PrsMgr_PresentableObject* Handle_PrsMgr_PresentableObject_Init(
         Handle_PrsMgr_PresentableObject* a,
         PrsMgr_PresentableObject* anItem
     )
     {
         // The presentable, selectable and interactive-object forms each cast down one level and
         // end in this shared-handle store, so all of them get the same null marker treatment.
-        bcr((Handle_MMgt_TShared*)a, (MMgt_TShared*)anItem);
+        Handle_MMgt_TShared_Init((Handle_MMgt_TShared*)a, (MMgt_TShared*)anItem);
         return a;
     }
-    internal static Handle_SelectMgr_SelectableObject* bpn(
+    internal static Handle_SelectMgr_SelectableObject* Handle_SelectMgr_SelectableObject_Init(
         Handle_SelectMgr_SelectableObject* a,
         SelectMgr_SelectableObject* anItem
     )
     {
-        bpm(
+        Handle_PrsMgr_PresentableObject_Init(
             (Handle_PrsMgr_PresentableObject*)a,
             (PrsMgr_PresentableObject*)anItem
         );
         return a;
     }
-    internal static Handle_AIS_InteractiveObject* bpo(
+    internal static Handle_AIS_InteractiveObject* Handle_AIS_InteractiveObject_Init(
         Handle_AIS_InteractiveObject* a,
         AIS_InteractiveObject* anItem
     )
     {
-        bpn(
+        Handle_SelectMgr_SelectableObject_Init(
             (Handle_SelectMgr_SelectableObject*)a,
             (SelectMgr_SelectableObject*)anItem
         );
         return a;
     }
-    internal static Handle_AIS_Shape* bpp(Handle_AIS_Shape* a, AIS_Shape* anItem)
+    internal static Handle_AIS_Shape* Handle_AIS_Shape_Init(Handle_AIS_Shape* a, AIS_Shape* anItem)
     {
-        bpo((Handle_AIS_InteractiveObject*)a, (AIS_InteractiveObject*)anItem);
+        Handle_AIS_InteractiveObject_Init((Handle_AIS_InteractiveObject*)a, (AIS_InteractiveObject*)anItem);
         return a;
     }
 
-    internal static Handle_MMgt_TShared* bcr(
+    internal static Handle_MMgt_TShared* Handle_MMgt_TShared_Init(
         Handle_MMgt_TShared* a,
         MMgt_TShared* anItem
     )
     {
-        bco((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
+        Handle_Standard_Transient_Init((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
         return a;
     }
-    internal static Handle_TGCADFunction_CliDriver* bpq(
+    internal static Handle_TGCADFunction_CliDriver* Handle_TGCADFunction_CliDriver_Init(
         Handle_TGCADFunction_CliDriver* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_CliDriver* bpq(
+    internal static Handle_TGCADFunction_CliDriver* Handle_TGCADFunction_CliDriver_Init(
         Handle_TGCADFunction_CliDriver* a,
         Handle_TGCADFunction_CliDriver* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static Handle_TGCADFunction_CliDriver* bpr(
+    internal static Handle_TGCADFunction_CliDriver* Handle_TGCADFunction_CliDriver_Assign(
         Handle_TGCADFunction_CliDriver* a,
         Handle_TGCADFunction_CliDriver* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_CliDriver* result = a;
         return result;
     }
-    internal static Handle_Standard_Type* bqg(TGCADFunction_CliDriver* a)
+    internal static Handle_Standard_Type* TGCADFunction_CliDriver_DynamicType(TGCADFunction_CliDriver* a)
     {
         var rhs = TGCADFunction_CliDriver_Type_();
         return rhs;
     }
-    internal static uint bqh(
+    internal static uint TGCADFunction_CliDriver_IsKind(
         TGCADFunction_CliDriver* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (bmm(
+        var rhs = (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_CliDriver_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
-        || dtj((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
+        || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
         return rhs;
     }
-    internal static void bqi(Handle_TGCADFunction_CliDriver* a)
+    internal static void Handle_TGCADFunction_CliDriver_Release(Handle_TGCADFunction_CliDriver* a)
     {
-        bht((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)a);
     }
-    internal static Handle_TGCADFunction_DrafDriverByLabel* bqj(
+    internal static Handle_TGCADFunction_DrafDriverByLabel* Handle_TGCADFunction_DrafDriverByLabel_Init(
         Handle_TGCADFunction_DrafDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_DrafDriverByLabel* bqj(
+    internal static Handle_TGCADFunction_DrafDriverByLabel* Handle_TGCADFunction_DrafDriverByLabel_Init(
         Handle_TGCADFunction_DrafDriverByLabel* a,
         Handle_TGCADFunction_DrafDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static Handle_TGCADFunction_DrafDriverByLabel* bqk(
+    internal static Handle_TGCADFunction_DrafDriverByLabel* Handle_TGCADFunction_DrafDriverByLabel_Assign(
         Handle_TGCADFunction_DrafDriverByLabel* a,
         Handle_TGCADFunction_DrafDriverByLabel* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_DrafDriverByLabel* result = a;
@@ -779,156 +779,156 @@ internal unsafe partial class Module1
     }
     internal static uint bqn(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
-        var rhs = (bns(S) == 0
-            && bnr(S) != T) ? 1u : 0u;
+        var rhs = (TopoDS_Shape_IsNull(S) == 0
+            && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
         return rhs;
     }
-    internal static gp_Lin* bqp(gp_Lin* a, gp_Pnt* P, gp_Dir* V)
+    internal static gp_Lin* gp_Lin_Init(gp_Lin* a, gp_Pnt* P, gp_Dir* V)
     {
-        beh((gp_Ax1*)a, P, V);
+        gp_Ax1_Init((gp_Ax1*)a, P, V);
         return a;
     }
-    internal static void bqr(TopTools_IndexedMapOfShape* a)
+    internal static void TopTools_IndexedMapOfShape_Release(TopTools_IndexedMapOfShape* a)
     {
-        dux(a);
+        TopTools_IndexedMapOfShape_Clear(a);
     }
-    internal static void bqs(BRepSweep_Array2OfShapesOfNumLinearRegularSweep* a)
+    internal static void BRepSweep_Array2OfShapesOfNumLinearRegularSweep_Release(BRepSweep_Array2OfShapesOfNumLinearRegularSweep* a)
     {
-        duv(a);
+        BRepSweep_Array2OfShapesOfNumLinearRegularSweep_Destroy(a);
     }
-    internal static void bqt(TColStd_Array2OfBoolean* a)
+    internal static void TColStd_Array2OfBoolean_Release(TColStd_Array2OfBoolean* a)
     {
-        duu(a);
+        TColStd_Array2OfBoolean_Destroy(a);
     }
-    internal static void bqy(BRepSweep_Tool* a)
+    internal static void BRepSweep_Tool_Release(BRepSweep_Tool* a)
     {
         // The sweep tool is released as an indexed shape map, which relies on that map sitting at
         // its start.
-        bqr((TopTools_IndexedMapOfShape*)a);
+        TopTools_IndexedMapOfShape_Release((TopTools_IndexedMapOfShape*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static TopoDS_Face* brn(
+    internal static TopoDS_Face* TopoDS_Face_Init(
         TopoDS_Face* a,
         TopoDS_Face* b
     )
     {
-        bfc((TopoDS_Shape*)a, (TopoDS_Shape*)b);
+        TopoDS_Shape_Init((TopoDS_Shape*)a, (TopoDS_Shape*)b);
         return a;
     }
-    internal static void bro(GeomLProp_SLProps* a)
+    internal static void GeomLProp_SLProps_Release(GeomLProp_SLProps* a)
     {
         // The surface properties are released through their leading surface handle, so that handle
         // must sit at offset zero.
-        bhj((Handle_Geom_Surface*)a);
+        Handle_Geom_Surface_Release((Handle_Geom_Surface*)a);
     }
-    internal static void brq(BRepLib_MakeFace* a)
+    internal static void BRepLib_MakeFace_Release(BRepLib_MakeFace* a)
     {
-        bma((BRepLib_MakeShape*)a);
+        BRepLib_MakeShape_Release((BRepLib_MakeShape*)a);
     }
-    internal static void brr(BRepPrimAPI_MakeSweep* a)
+    internal static void BRepPrimAPI_MakeSweep_Release(BRepPrimAPI_MakeSweep* a)
     {
-        bhg(
+        BRepBuilderAPI_MakeShape_Release(
             (BRepBuilderAPI_MakeShape*)a
         );
     }
-    internal static void brs(BRepSweep_Prism* a)
+    internal static void BRepSweep_Prism_Release(BRepSweep_Prism* a)
     {
-        brf((BRepSweep_Translation*)a);
+        BRepSweep_Translation_Release((BRepSweep_Translation*)a);
     }
-    internal static Handle_Standard_Type* bsa(TGCADFunction_DrafDriverByLabel* a)
+    internal static Handle_Standard_Type* TGCADFunction_DrafDriverByLabel_DynamicType(TGCADFunction_DrafDriverByLabel* a)
     {
         var rhs = TGCADFunction_DrafDriverByLabel_Type_();
         return rhs;
     }
-    internal static uint bsb(
+    internal static uint TGCADFunction_DrafDriverByLabel_IsKind(
         TGCADFunction_DrafDriverByLabel* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (bmm(
+        var rhs = (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_DrafDriverByLabel_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
-        || dtj((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
+        || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
         return rhs;
     }
-    internal static void bsc(Handle_TGCADFunction_DrafDriverByLabel* a)
+    internal static void Handle_TGCADFunction_DrafDriverByLabel_Release(Handle_TGCADFunction_DrafDriverByLabel* a)
     {
-        bht((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)a);
     }
     
-    internal static gp_Vec* bse(gp_Vec* a, double Scalar, gp_Vec* V)
+    internal static gp_Vec* gp_Vec_Multiply(gp_Vec* a, double Scalar, gp_Vec* V)
     {
-        // Arguments go to bsd as V, a, Scalar; the result lands in a, which is returned so calls
+        // Arguments go to gp_Vec_Multiplied as V, a, Scalar; the result lands in a, which is returned so calls
         // can chain.
-        bsd(V, a, Scalar);
+        gp_Vec_Multiplied(V, a, Scalar);
         gp_Vec* result = a;
         return result;
     }
-    internal static gp_XYZ* bsf(gp_Dir* a)
+    internal static gp_XYZ* gp_Dir_XYZ(gp_Dir* a)
     {
         // Reinterprets the direction as its coordinate triple without copying, so writes through
         // the result change the direction.
         var result = (gp_XYZ*)a;
         return result;
     }
-    internal static Handle_TGCADFunction_EliDriver* bsg(
+    internal static Handle_TGCADFunction_EliDriver* Handle_TGCADFunction_EliDriver_Init(
         Handle_TGCADFunction_EliDriver* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_EliDriver* bsg(
+    internal static Handle_TGCADFunction_EliDriver* Handle_TGCADFunction_EliDriver_Init(
         Handle_TGCADFunction_EliDriver* a,
         Handle_TGCADFunction_EliDriver* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static Handle_TGCADFunction_EliDriver* bsh(
+    internal static Handle_TGCADFunction_EliDriver* Handle_TGCADFunction_EliDriver_Assign(
         Handle_TGCADFunction_EliDriver* a,
         Handle_TGCADFunction_EliDriver* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_EliDriver* result = a;
         return result;
     }
-    internal static Handle_Standard_Type* bsw(TGCADFunction_EliDriver* a)
+    internal static Handle_Standard_Type* TGCADFunction_EliDriver_DynamicType(TGCADFunction_EliDriver* a)
     {
         var rhs = TGCADFunction_EliDriver_Type_();
         return rhs;
     }
-    internal static uint bsx(
+    internal static uint TGCADFunction_EliDriver_IsKind(
         TGCADFunction_EliDriver* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (bmm(
+        var rhs = (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_EliDriver_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
-        || dtj((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
+        || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
         return rhs;
     }
-    internal static void bsy(Handle_TGCADFunction_EliDriver* a)
+    internal static void Handle_TGCADFunction_EliDriver_Release(Handle_TGCADFunction_EliDriver* a)
     {
-        bht((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)a);
     }
-    internal static Handle_TGCADFunction_EliDriverByLabel* bsz(
+    internal static Handle_TGCADFunction_EliDriverByLabel* Handle_TGCADFunction_EliDriverByLabel_Assign(
         Handle_TGCADFunction_EliDriverByLabel* a,
         Handle_TGCADFunction_EliDriverByLabel* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_EliDriverByLabel* result = a;
@@ -936,55 +936,55 @@ internal unsafe partial class Module1
     }
     internal static uint btc(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
-        var rhs = (bns(S) == 0
-            && bnr(S) != T) ? 1u : 0u;
+        var rhs = (TopoDS_Shape_IsNull(S) == 0
+            && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
         return rhs;
     }
-    internal static Handle_Standard_Type* btq(TGCADFunction_EliDriverByLabel* a)
+    internal static Handle_Standard_Type* TGCADFunction_EliDriverByLabel_DynamicType(TGCADFunction_EliDriverByLabel* a)
     {
         var rhs = TGCADFunction_EliDriverByLabel_Type_();
         return rhs;
     }
-    internal static uint btr(
+    internal static uint TGCADFunction_EliDriverByLabel_IsKind(
         TGCADFunction_EliDriverByLabel* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (bmm(
+        var rhs = (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_EliDriverByLabel_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
-        || dtj((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
+        || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
         return rhs;
     }
-    internal static void bts(Handle_TGCADFunction_EliDriverByLabel* a)
+    internal static void Handle_TGCADFunction_EliDriverByLabel_Release(Handle_TGCADFunction_EliDriverByLabel* a)
     {
-        bht((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)a);
     }
-    internal static Handle_TGCADFunction_ExtCutDriverByLabel* btt(
+    internal static Handle_TGCADFunction_ExtCutDriverByLabel* Handle_TGCADFunction_ExtCutDriverByLabel_Init(
         Handle_TGCADFunction_ExtCutDriverByLabel* a
     )
     {
-        bhq((Handle_TFunction_Driver*)a);
+        Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)a);
         return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Handle_TGCADFunction_ExtCutDriverByLabel* btt(
+    internal static Handle_TGCADFunction_ExtCutDriverByLabel* Handle_TGCADFunction_ExtCutDriverByLabel_Init(
         Handle_TGCADFunction_ExtCutDriverByLabel* a,
         Handle_TGCADFunction_ExtCutDriverByLabel* aHandle
     )
     {
-        cub((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
+        Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)a, (Handle_TFunction_Driver*)aHandle);
         return a;
     }
 
-    internal static Handle_TGCADFunction_ExtCutDriverByLabel* btu(
+    internal static Handle_TGCADFunction_ExtCutDriverByLabel* Handle_TGCADFunction_ExtCutDriverByLabel_Assign(
         Handle_TGCADFunction_ExtCutDriverByLabel* a,
         Handle_TGCADFunction_ExtCutDriverByLabel* aHandle
     )
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
         Handle_TGCADFunction_ExtCutDriverByLabel* result = a;

@@ -48,104 +48,104 @@ internal enum ShapeExtend_Status { }
 
 internal unsafe partial class Module1
 {
-    internal static gp_XYZ* bde(gp_XYZ* a)
+    internal static gp_XYZ* gp_XYZ_Init(gp_XYZ* a)
     {
-        dot(a, 0.0d, 0.0d, 0.0d);
+        gp_XYZ_SetCoord(a, 0.0d, 0.0d, 0.0d);
         return a;
     }
-    internal static double bdi(gp_XYZ* a)
+    internal static double gp_XYZ_X(gp_XYZ* a)
     {
         var rhs = a->x;
         return rhs;
     }
-    internal static double bdj(gp_XYZ* a)
+    internal static double gp_XYZ_Y(gp_XYZ* a)
     {
         var rhs = a->y;
         return rhs;
     }
-    internal static double bdk(gp_XYZ* a)
+    internal static double gp_XYZ_Z(gp_XYZ* a)
     {
         var rhs = a->z;
         return rhs;
     }
-    internal static gp_Dir* bds(gp_Dir* a, double X, double Y, double Z)
+    internal static gp_Dir* gp_Dir_Init(gp_Dir* a, double X, double Y, double Z)
     {
-        dot((gp_XYZ*)a, X, Y, Z);
+        gp_XYZ_SetCoord((gp_XYZ*)a, X, Y, Z);
         return a;
     }
-    internal static gp_Ax1* beh(gp_Ax1* a)
+    internal static gp_Ax1* gp_Ax1_Init(gp_Ax1* a)
     {
-        bec(&a->loc);
-        bds(&a->vdir, 0.0d, 0.0d, 1.0d);
+        gp_Pnt_Init(&a->loc);
+        gp_Dir_Init(&a->vdir, 0.0d, 0.0d, 1.0d);
         return a;
     }
-    internal static gp_Ax1* beh(gp_Ax1* a, gp_Pnt* P, gp_Dir* V)
+    internal static gp_Ax1* gp_Ax1_Init(gp_Ax1* a, gp_Pnt* P, gp_Dir* V)
     {
         a->loc = *P;
         a->vdir = *V;
         return a;
     }
-    internal static void bsd(gp_Vec* V, gp_Vec* a, double Scalar)
+    internal static void gp_Vec_Multiplied(gp_Vec* V, gp_Vec* a, double Scalar)
     {
-        dot((gp_XYZ*)a, V->coord.x * Scalar, V->coord.y * Scalar, V->coord.z * Scalar);
+        gp_XYZ_SetCoord((gp_XYZ*)a, V->coord.x * Scalar, V->coord.y * Scalar, V->coord.z * Scalar);
     }
-    internal static gp_Ax3* cox(gp_Pln* a)
+    internal static gp_Ax3* gp_Pln_Position(gp_Pln* a)
     {
         var rhs = (gp_Ax3*)a;
         return rhs;
     }
-    internal static gp_Pnt* ejb(gp_Pnt* a, double U, double V, gp_Ax3* Pos)
+    internal static gp_Pnt* ElSLib_PlaneValue(gp_Pnt* a, double U, double V, gp_Ax3* Pos)
     {
         gp_XYZ* o = &Pos->axis.loc.coord, x = &Pos->vxdir.coord, y = &Pos->vydir.coord;
-        dot((gp_XYZ*)a, o->x + U * x->x + V * y->x, o->y + U * x->y + V * y->y, o->z + U * x->z + V * y->z);
+        gp_XYZ_SetCoord((gp_XYZ*)a, o->x + U * x->x + V * y->x, o->y + U * x->y + V * y->y, o->z + U * x->z + V * y->z);
         return a;
     }
 
-    internal static TopoDS_Shape* bfc(TopoDS_Shape* a)
+    internal static TopoDS_Shape* TopoDS_Shape_Init(TopoDS_Shape* a)
     {
-        bco((Handle_Standard_Transient*)&a->tshape);
-        bco((Handle_Standard_Transient*)&a->location);
+        Handle_Standard_Transient_Init((Handle_Standard_Transient*)&a->tshape);
+        Handle_Standard_Transient_Init((Handle_Standard_Transient*)&a->location);
         a->orientation = 0;
         return a;
     }
-    internal static TopoDS_Shape* bfc(TopoDS_Shape* a, TopoDS_Shape* b)
+    internal static TopoDS_Shape* TopoDS_Shape_Init(TopoDS_Shape* a, TopoDS_Shape* b)
     {
         *a = *b;
-        dro((Handle_Standard_Transient*)&a->tshape);
+        Handle_Standard_Transient_BeginScope((Handle_Standard_Transient*)&a->tshape);
         return a;
     }
-    internal static TopoDS_Shape* cfr(TopoDS_Shape* a, TopoDS_Shape* b)
+    internal static TopoDS_Shape* TopoDS_Shape_Assign(TopoDS_Shape* a, TopoDS_Shape* b)
     {
-        dtx((Handle_Standard_Transient*)&a->tshape, bms((Handle_Standard_Transient*)&b->tshape));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)&a->tshape, Handle_Standard_Transient_Access((Handle_Standard_Transient*)&b->tshape));
         a->location = b->location;
         a->orientation = b->orientation;
         return a;
     }
-    internal static void bkz(TopoDS_Shape* a)
+    internal static void TopoDS_Shape_Release(TopoDS_Shape* a)
     {
-        bfb(&a->tshape);
+        Handle_TopoDS_TShape_Release(&a->tshape);
     }
-    internal static TopAbs_ShapeEnum bnr(TopoDS_Shape* a)
+    internal static TopAbs_ShapeEnum TopoDS_Shape_ShapeType(TopoDS_Shape* a)
     {
-        var rhs = bnq(&a->tshape)->type;
+        var rhs = Handle_TopoDS_TShape_Get(&a->tshape)->type;
         return rhs;
     }
-    internal static uint eao(TopLoc_Location* a, TopLoc_Location* Other)
+    internal static uint TopLoc_Location_IsEqual(TopLoc_Location* a, TopLoc_Location* Other)
     {
         var rhs = (a->word == Other->word) ? 1u : 0u;
         return rhs;
     }
-    internal static Quantity_Color* egi(Quantity_Color* a, Quantity_Color* Other)
+    internal static Quantity_Color* Quantity_Color_Copy(Quantity_Color* a, Quantity_Color* Other)
     {
         *a = *Other;
         return a;
     }
-    internal static TDF_Label* dta(TDF_Label* a, TDF_LabelNode** aNode)
+    internal static TDF_Label* TDF_Label_Init(TDF_Label* a, TDF_LabelNode** aNode)
     {
         a->node = *aNode;
         return a;
     }
-    internal static uint eja(int status, ShapeExtend_Status aStatus)
+    internal static uint ShapeExtend_DecodeStatus(int status, ShapeExtend_Status aStatus)
     {
         var rhs = ((status & (1 << (int)aStatus)) != 0) ? 1u : 0u;
         return rhs;

@@ -30,8 +30,8 @@ internal static unsafe partial class Occt
     /// <summary>A zeroed object of size bytes and the type that handle type holds, count 0.</summary>
     internal static Standard_Transient* New(uint size, Handle_Standard_Type* type)
     {
-        var rhs = (Standard_Transient*)Module1.dtw(size);
-        rhs->type = type == null ? null : (Standard_Type*)Module1.bla((Handle_Standard_Transient*)type);
+        var rhs = (Standard_Transient*)Module1.Standard_Allocate(size);
+        rhs->type = type == null ? null : (Standard_Type*)Module1.Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)type);
         return rhs;
     }
 
@@ -43,9 +43,9 @@ internal static unsafe partial class Occt
     {
         if (kept == null)
         {
-            kept = (Handle_Standard_Type*)Module1.dtw((uint)sizeof(Handle_Standard_Type));
-            var parentType = parent == null ? null : (Standard_Type*)Module1.bla((Handle_Standard_Transient*)parent);
-            Module1.bcq(kept, NewType(parentType));
+            kept = (Handle_Standard_Type*)Module1.Standard_Allocate((uint)sizeof(Handle_Standard_Type));
+            var parentType = parent == null ? null : (Standard_Type*)Module1.Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)parent);
+            Module1.Handle_Standard_Type_Init(kept, NewType(parentType));
         }
         return kept;
     }
@@ -57,42 +57,42 @@ internal unsafe partial class Module1
     static Handle_Standard_Type* sharedType;
     static Handle_Standard_Type* driverType;
 
-    internal static void* dtw(uint size)
+    internal static void* Standard_Allocate(uint size)
     {
         var rhs = NativeMemory.AllocZeroed(size);
         return rhs;
     }
-    internal static void dry(Standard_Transient* a)
+    internal static void Standard_Transient_Delete(Standard_Transient* a)
     {
         NativeMemory.Free(a);
     }
-    internal static void dro(Handle_Standard_Transient* a)
+    internal static void Handle_Standard_Transient_BeginScope(Handle_Standard_Transient* a)
     {
-        if (bmr(a) == 0)
+        if (Handle_Standard_Transient_IsNull(a) == 0)
         {
-            bla(a)->count++;
+            Handle_Standard_Transient_ControlAccess(a)->count++;
         }
     }
-    internal static void bcp(Handle_Standard_Transient* a)
+    internal static void Handle_Standard_Transient_Release(Handle_Standard_Transient* a)
     {
         // The last reference deletes the object; the handle is null afterwards either way.
-        if (bmr(a) == 0 && --bla(a)->count == 0)
+        if (Handle_Standard_Transient_IsNull(a) == 0 && --Handle_Standard_Transient_ControlAccess(a)->count == 0)
         {
-            dry(bla(a));
+            Standard_Transient_Delete(Handle_Standard_Transient_ControlAccess(a));
         }
-        bco(a);
+        Handle_Standard_Transient_Init(a);
     }
-    internal static void dtx(Handle_Standard_Transient* a, Standard_Transient* anItem)
+    internal static void Handle_Standard_Transient_Assign(Handle_Standard_Transient* a, Standard_Transient* anItem)
     {
-        if (bms(a) != anItem)
+        if (Handle_Standard_Transient_Access(a) != anItem)
         {
-            bcp(a);
-            bco(a, anItem);
+            Handle_Standard_Transient_Release(a);
+            Handle_Standard_Transient_Init(a, anItem);
         }
     }
-    internal static uint dtj(Standard_Transient* a, Handle_Standard_Type* aType)
+    internal static uint Standard_Transient_IsKind(Standard_Transient* a, Handle_Standard_Type* aType)
     {
-        var wanted = (Standard_Type*)bla((Handle_Standard_Transient*)aType);
+        var wanted = (Standard_Type*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)aType);
         for (var t = a->type; t != null; t = t->parent)
         {
             if (t == wanted)
@@ -118,179 +118,179 @@ internal unsafe partial class Module1
         return rhs;
     }
 
-    internal static Handle_TFunction_Driver* bhq(Handle_TFunction_Driver* a)
+    internal static Handle_TFunction_Driver* Handle_TFunction_Driver_Init(Handle_TFunction_Driver* a)
     {
-        bcr((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Init((Handle_MMgt_TShared*)a);
         return a;
     }
-    internal static Handle_MMgt_TShared* bcr(Handle_MMgt_TShared* a, Handle_MMgt_TShared* aHandle)
+    internal static Handle_MMgt_TShared* Handle_MMgt_TShared_Init(Handle_MMgt_TShared* a, Handle_MMgt_TShared* aHandle)
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
         return a;
     }
-    internal static Handle_Geom_Curve* bfk(Handle_Geom_Curve* a, Handle_Geom_Curve* aHandle)
+    internal static Handle_Geom_Curve* Handle_Geom_Curve_Init(Handle_Geom_Curve* a, Handle_Geom_Curve* aHandle)
     {
-        dtx((Handle_Standard_Transient*)a, bms((Handle_Standard_Transient*)aHandle));
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
         return a;
     }
-    internal static Handle_Geom_Geometry* bfg(Handle_Geom_Geometry* a, Geom_Geometry* anItem)
+    internal static Handle_Geom_Geometry* Handle_Geom_Geometry_Init(Handle_Geom_Geometry* a, Geom_Geometry* anItem)
     {
-        bcr((Handle_MMgt_TShared*)a, (MMgt_TShared*)anItem);
+        Handle_MMgt_TShared_Init((Handle_MMgt_TShared*)a, (MMgt_TShared*)anItem);
         return a;
     }
-    internal static Handle_TDF_Attribute* bgg(Handle_TDF_Attribute* a)
+    internal static Handle_TDF_Attribute* Handle_TDF_Attribute_Init(Handle_TDF_Attribute* a)
     {
-        bcr((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Init((Handle_MMgt_TShared*)a);
         return a;
     }
-    internal static Handle_TDF_Attribute* bgg(Handle_TDF_Attribute* a, TDF_Attribute* anItem)
+    internal static Handle_TDF_Attribute* Handle_TDF_Attribute_Init(Handle_TDF_Attribute* a, TDF_Attribute* anItem)
     {
-        bcr((Handle_MMgt_TShared*)a, (MMgt_TShared*)anItem);
+        Handle_MMgt_TShared_Init((Handle_MMgt_TShared*)a, (MMgt_TShared*)anItem);
         return a;
     }
 
     // Releases: each casts to its base handle, as the first commit's own releases do.
-    internal static void bcs(Handle_MMgt_TShared* a)
+    internal static void Handle_MMgt_TShared_Release(Handle_MMgt_TShared* a)
     {
-        bcp((Handle_Standard_Transient*)a);
+        Handle_Standard_Transient_Release((Handle_Standard_Transient*)a);
     }
-    internal static void bfo(Handle_ObjMgt_ExternShareable* a)
+    internal static void Handle_ObjMgt_ExternShareable_Release(Handle_ObjMgt_ExternShareable* a)
     {
-        bcp((Handle_Standard_Transient*)a);
+        Handle_Standard_Transient_Release((Handle_Standard_Transient*)a);
     }
-    internal static void bgi(Handle_TDF_Attribute* a)
+    internal static void Handle_TDF_Attribute_Release(Handle_TDF_Attribute* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bht(Handle_TFunction_Driver* a)
+    internal static void Handle_TFunction_Driver_Release(Handle_TFunction_Driver* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bew(Handle_AIS_InteractiveObject* a)
+    internal static void Handle_AIS_InteractiveObject_Release(Handle_AIS_InteractiveObject* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bfh(Handle_Geom_Geometry* a)
+    internal static void Handle_Geom_Geometry_Release(Handle_Geom_Geometry* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bfb(Handle_TopoDS_TShape* a)
+    internal static void Handle_TopoDS_TShape_Release(Handle_TopoDS_TShape* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bct(Handle_Aspect_Window* a)
+    internal static void Handle_Aspect_Window_Release(Handle_Aspect_Window* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bcv(Handle_WNT_GraphicDevice* a)
+    internal static void Handle_WNT_GraphicDevice_Release(Handle_WNT_GraphicDevice* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bcw(Handle_Viewer_Viewer* a)
+    internal static void Handle_Viewer_Viewer_Release(Handle_Viewer_Viewer* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bcx(Handle_Graphic3d_StructureManager* a)
+    internal static void Handle_Graphic3d_StructureManager_Release(Handle_Graphic3d_StructureManager* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bev(Handle_Prs3d_BasicAspect* a)
+    internal static void Handle_Prs3d_BasicAspect_Release(Handle_Prs3d_BasicAspect* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bfu(Handle_Storage_Schema* a)
+    internal static void Handle_Storage_Schema_Release(Handle_Storage_Schema* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bgc(Handle_XSControl_WorkSession* a)
+    internal static void Handle_XSControl_WorkSession_Release(Handle_XSControl_WorkSession* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bgd(Handle_Interface_InterfaceModel* a)
+    internal static void Handle_Interface_InterfaceModel_Release(Handle_Interface_InterfaceModel* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bge(Handle_Transfer_ProcessForFinder* a)
+    internal static void Handle_Transfer_ProcessForFinder_Release(Handle_Transfer_ProcessForFinder* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bgf(Handle_Interface_Protocol* a)
+    internal static void Handle_Interface_Protocol_Release(Handle_Interface_Protocol* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void cry(Handle_CDF_Application* a)
+    internal static void Handle_CDF_Application_Release(Handle_CDF_Application* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void cpj(Handle_Geom2d_Curve* a)
+    internal static void Handle_Geom2d_Curve_Release(Handle_Geom2d_Curve* a)
     {
-        bcs((Handle_MMgt_TShared*)a);
+        Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)a);
     }
-    internal static void bfi(Handle_Geom_AxisPlacement* a)
+    internal static void Handle_Geom_AxisPlacement_Release(Handle_Geom_AxisPlacement* a)
     {
-        bfh((Handle_Geom_Geometry*)a);
+        Handle_Geom_Geometry_Release((Handle_Geom_Geometry*)a);
     }
-    internal static void bhj(Handle_Geom_Surface* a)
+    internal static void Handle_Geom_Surface_Release(Handle_Geom_Surface* a)
     {
-        bfh((Handle_Geom_Geometry*)a);
+        Handle_Geom_Geometry_Release((Handle_Geom_Geometry*)a);
     }
-    internal static void cdt(Handle_Geom_Plane* a)
+    internal static void Handle_Geom_Plane_Release(Handle_Geom_Plane* a)
     {
-        bhj((Handle_Geom_Surface*)a);
+        Handle_Geom_Surface_Release((Handle_Geom_Surface*)a);
     }
-    internal static void ckv(Handle_Geom_BSplineCurve* a)
+    internal static void Handle_Geom_BSplineCurve_Release(Handle_Geom_BSplineCurve* a)
     {
-        blm((Handle_Geom_BoundedCurve*)a);
+        Handle_Geom_BoundedCurve_Release((Handle_Geom_BoundedCurve*)a);
     }
-    internal static void cqq(Handle_Geom2d_BoundedCurve* a)
+    internal static void Handle_Geom2d_BoundedCurve_Release(Handle_Geom2d_BoundedCurve* a)
     {
-        cpj((Handle_Geom2d_Curve*)a);
+        Handle_Geom2d_Curve_Release((Handle_Geom2d_Curve*)a);
     }
 
     // Deletion of transient objects.
-    internal static void dmn(TopoDS_TShape* a)
+    internal static void TopoDS_TShape_Delete(TopoDS_TShape* a)
     {
-        bmq((MMgt_TShared*)a);
+        MMgt_TShared_Delete((MMgt_TShared*)a);
     }
-    internal static void ddo(Storage_Schema* a)
+    internal static void Storage_Schema_Delete(Storage_Schema* a)
     {
-        bmq((MMgt_TShared*)a);
+        MMgt_TShared_Delete((MMgt_TShared*)a);
     }
 
     // Destructors of objects that nothing in the project creates and the stand-in gives no state:
     // they have nothing to release.
-    internal static void bga(XSControl_Reader* a) { }
-    internal static void bhg(BRepBuilderAPI_MakeShape* a) { }
-    internal static void bma(BRepLib_MakeShape* a) { }
-    internal static void brf(BRepSweep_Translation* a) { }
-    internal static void byn(TopTools_DataMapOfShapeShape* a) { }
-    internal static void cpe(BRepAlgoAPI_BooleanOperation* a) { }
-    internal static void crj(ChFi3d_Builder* a) { }
-    internal static void ctw(IntRes2d_Intersection* a) { }
-    internal static void dbl(Aspect_MarkerStyle* a) { }
-    internal static void dfv(BRepPrim_GWedge* a) { }
-    internal static void dfw(BRepPrim_Revolution* a) { }
-    internal static void dhv(BRepOffsetAPI_MakeOffsetShape* a) { }
-    internal static void dic(Extrema_PCFOfEPCOfExtPC* a) { }
-    internal static void dkf(Extrema_PCFOfEPCOfExtPC2d* a) { }
-    internal static void dsg(TCollection_ExtendedString* a) { }
-    internal static void duh(TopTools_MapOfShape* a) { }
-    internal static void duu(TColStd_Array2OfBoolean* a) { }
-    internal static void duv(BRepSweep_Array2OfShapesOfNumLinearRegularSweep* a) { }
-    internal static void dux(TopTools_IndexedMapOfShape* a) { }
-    internal static void edh(TopoDS_ListOfShape* a) { }
-    internal static void eez(Storage_MapOfCallBack* a) { }
-    internal static void efe(PTColStd_PersistentTransientMap* a) { }
-    internal static void eio(TDF_LabelList* a) { }
-    internal static void eip(Extrema_SeqPCOfPCFOfEPCOfExtPC2d* a) { }
-    internal static void eiq(Extrema_SequenceOfPOnCurv2d* a) { }
-    internal static void eis(GccEnt_Array1OfPosition* a) { }
-    internal static void eit(TColgp_Array1OfLin2d* a) { }
-    internal static void eiu(IntRes2d_SequenceOfIntersectionSegment* a) { }
-    internal static void eiv(IntRes2d_SequenceOfIntersectionPoint* a) { }
-    internal static void eiw(TColStd_SequenceOfBoolean* a) { }
-    internal static void eiy(Extrema_SeqPCOfPCFOfEPCOfExtPC* a) { }
-    internal static void eiz(Extrema_SequenceOfPOnCurv* a) { }
-    internal static void ejc(TColStd_ListOfInteger* a) { }
-    internal static void ejl(TColStd_SequenceOfInteger* a) { }
+    internal static void XSControl_Reader_Release(XSControl_Reader* a) { }
+    internal static void BRepBuilderAPI_MakeShape_Release(BRepBuilderAPI_MakeShape* a) { }
+    internal static void BRepLib_MakeShape_Release(BRepLib_MakeShape* a) { }
+    internal static void BRepSweep_Translation_Release(BRepSweep_Translation* a) { }
+    internal static void TopTools_DataMapOfShapeShape_Release(TopTools_DataMapOfShapeShape* a) { }
+    internal static void BRepAlgoAPI_BooleanOperation_Release(BRepAlgoAPI_BooleanOperation* a) { }
+    internal static void ChFi3d_Builder_Release(ChFi3d_Builder* a) { }
+    internal static void IntRes2d_Intersection_Release(IntRes2d_Intersection* a) { }
+    internal static void Aspect_MarkerStyle_Release(Aspect_MarkerStyle* a) { }
+    internal static void BRepPrim_GWedge_Release(BRepPrim_GWedge* a) { }
+    internal static void BRepPrim_Revolution_Release(BRepPrim_Revolution* a) { }
+    internal static void BRepOffsetAPI_MakeOffsetShape_Release(BRepOffsetAPI_MakeOffsetShape* a) { }
+    internal static void Extrema_PCFOfEPCOfExtPC_Release(Extrema_PCFOfEPCOfExtPC* a) { }
+    internal static void Extrema_PCFOfEPCOfExtPC2d_Release(Extrema_PCFOfEPCOfExtPC2d* a) { }
+    internal static void TCollection_ExtendedString_Destroy(TCollection_ExtendedString* a) { }
+    internal static void TopTools_MapOfShape_Clear(TopTools_MapOfShape* a) { }
+    internal static void TColStd_Array2OfBoolean_Destroy(TColStd_Array2OfBoolean* a) { }
+    internal static void BRepSweep_Array2OfShapesOfNumLinearRegularSweep_Destroy(BRepSweep_Array2OfShapesOfNumLinearRegularSweep* a) { }
+    internal static void TopTools_IndexedMapOfShape_Clear(TopTools_IndexedMapOfShape* a) { }
+    internal static void TopoDS_ListOfShape_Clear(TopoDS_ListOfShape* a) { }
+    internal static void Storage_MapOfCallBack_Clear(Storage_MapOfCallBack* a) { }
+    internal static void PTColStd_PersistentTransientMap_Clear(PTColStd_PersistentTransientMap* a) { }
+    internal static void TDF_LabelList_Clear(TDF_LabelList* a) { }
+    internal static void Extrema_SeqPCOfPCFOfEPCOfExtPC2d_Clear(Extrema_SeqPCOfPCFOfEPCOfExtPC2d* a) { }
+    internal static void Extrema_SequenceOfPOnCurv2d_Clear(Extrema_SequenceOfPOnCurv2d* a) { }
+    internal static void GccEnt_Array1OfPosition_Destroy(GccEnt_Array1OfPosition* a) { }
+    internal static void TColgp_Array1OfLin2d_Destroy(TColgp_Array1OfLin2d* a) { }
+    internal static void IntRes2d_SequenceOfIntersectionSegment_Clear(IntRes2d_SequenceOfIntersectionSegment* a) { }
+    internal static void IntRes2d_SequenceOfIntersectionPoint_Clear(IntRes2d_SequenceOfIntersectionPoint* a) { }
+    internal static void TColStd_SequenceOfBoolean_Clear(TColStd_SequenceOfBoolean* a) { }
+    internal static void Extrema_SeqPCOfPCFOfEPCOfExtPC_Clear(Extrema_SeqPCOfPCFOfEPCOfExtPC* a) { }
+    internal static void Extrema_SequenceOfPOnCurv_Clear(Extrema_SequenceOfPOnCurv* a) { }
+    internal static void TColStd_ListOfInteger_Clear(TColStd_ListOfInteger* a) { }
+    internal static void TColStd_SequenceOfInteger_Clear(TColStd_SequenceOfInteger* a) { }
 }

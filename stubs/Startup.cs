@@ -3,7 +3,7 @@
 // std::u, none of which can be had here.
 using System;
 
-namespace d
+namespace CrtImplementationDetails
 {
     internal class Progress
     {
@@ -22,35 +22,35 @@ internal unsafe partial class Module1
     internal static uint __native_dllmain_reason = uint.MaxValue;
     internal static uint __native_vcclrit_reason = uint.MaxValue;
     internal static int __native_startup_state;
-    internal static bool bbq;
-    internal static bool bbs;
-    internal static int bbi;
-    internal static int bay;
-    internal static bool bbd;
-    internal static d.Progress.State bbl;
-    internal static d.Progress.State bbg;
+    internal static bool InitializedPerProcess;
+    internal static bool InitializedNative;
+    internal static int Initialized;
+    internal static int Uninitialized;
+    internal static bool IsDefaultDomain;
+    internal static CrtImplementationDetails.Progress.State InitializedVtables;
+    internal static CrtImplementationDetails.Progress.State InitializedPerAppDomain;
 
     static Module1()
     {
-        if (dps())
+        if (NeedsInitialization())
         {
-            dpu();
-            dpv();
-            dpw();
-            dpx();
-            dpy();
-            cvm();
-            bbq = true;
+            InitializeInitialized();
+            InitializeUninitialized();
+            InitializeIsDefaultDomain();
+            InitializeInitializedVtables();
+            InitializeInitializedPerAppDomain();
+            InitializeSqrtOfTwo();
+            InitializedPerProcess = true;
         }
     }
 
-    /// <summary>The module has per-process initialisers (cvm, dpu..dpy).</summary>
-    internal static bool dpq()
+    /// <summary>The module has per-process initialisers (InitializeSqrtOfTwo and the five Initialize methods).</summary>
+    internal static bool HasPerProcess()
     {
         return true;
     }
     /// <summary>The module has no native initialisers.</summary>
-    internal static bool dpr()
+    internal static bool HasNative()
     {
         return false;
     }

@@ -63,21 +63,21 @@ internal static unsafe partial class Occt
         var rhs = (V3d_View*)New((uint)sizeof(V3d_View), null);
         rhs->width = width;
         rhs->height = height;
-        Module1.egr(rhs, 0u);
+        Module1.V3d_View_Reset(rhs, 0u);
         return rhs;
     }
     internal static AIS_InteractiveContext* NewContext()
     {
         var rhs = (AIS_InteractiveContext*)New((uint)sizeof(AIS_InteractiveContext), null);
-        Module1.bco((Handle_Standard_Transient*)&rhs->viewer);
+        Module1.Handle_Standard_Transient_Init((Handle_Standard_Transient*)&rhs->viewer);
         return rhs;
     }
     internal static AIS_Shape* NewAisShape()
     {
         var rhs = (AIS_Shape*)New((uint)sizeof(AIS_Shape), null);
-        Module1.bco((Handle_Standard_Transient*)&rhs->io.drawer);
-        Module1.bco(&rhs->io.owner);
-        Module1.bfc(&rhs->shape);
+        Module1.Handle_Standard_Transient_Init((Handle_Standard_Transient*)&rhs->io.drawer);
+        Module1.Handle_Standard_Transient_Init(&rhs->io.owner);
+        Module1.TopoDS_Shape_Init(&rhs->shape);
         return rhs;
     }
     /// <summary>Displays anIO at the pixel point (x, y), after the objects already displayed.</summary>
@@ -97,23 +97,23 @@ internal static unsafe partial class Occt
 
 internal unsafe partial class Module1
 {
-    internal static void ehw(V3d_View* a)
+    internal static void V3d_View_Redraw(V3d_View* a)
     {
         a->redraws++;
     }
-    internal static void ehx(V3d_View* a)
+    internal static void V3d_View_MustBeResized(V3d_View* a)
     {
         a->resizes++;
     }
-    internal static void ehf(V3d_View* a)
+    internal static void V3d_View_SetDegenerateModeOn(V3d_View* a)
     {
         a->degenerate = 1u;
     }
-    internal static void ehe(V3d_View* a)
+    internal static void V3d_View_SetDegenerateModeOff(V3d_View* a)
     {
         a->degenerate = 0u;
     }
-    internal static void ehd(V3d_View* a, int Xmin, int Ymin, int Xmax, int Ymax)
+    internal static void V3d_View_WindowFitAll(V3d_View* a, int Xmin, int Ymin, int Xmax, int Ymax)
     {
         if (Xmax == Xmin || Ymax == Ymin)
         {
@@ -123,63 +123,63 @@ internal unsafe partial class Module1
         a->centreY += ((Ymin + Ymax) / 2.0d - a->height / 2.0d) / a->scale;
         a->scale *= Math.Min((double)a->width / (Xmax - Xmin), (double)a->height / (Ymax - Ymin));
     }
-    internal static void ehc(V3d_View* a, int x1, int y1, int x2, int y2)
+    internal static void V3d_View_Zoom(V3d_View* a, int x1, int y1, int x2, int y2)
     {
         a->scale *= Math.Pow(2.0d, ((x2 - x1) + (y1 - y2)) / 100.0d);
     }
-    internal static void ehb(V3d_View* a, int Dx, int Dy, double aZoomFactor)
+    internal static void V3d_View_Pan(V3d_View* a, int Dx, int Dy, double aZoomFactor)
     {
         a->centreX -= Dx / a->scale;
         a->centreY -= Dy / a->scale;
         a->scale *= aZoomFactor;
     }
-    internal static void egz(V3d_View* a, int X, int Y, double zRotationThreshold)
+    internal static void V3d_View_StartRotation(V3d_View* a, int X, int Y, double zRotationThreshold)
     {
         a->startX = X;
         a->startY = Y;
     }
-    internal static void eha(V3d_View* a, int X, int Y)
+    internal static void V3d_View_Rotation(V3d_View* a, int X, int Y)
     {
         a->angleX += X - a->startX;
         a->angleY += Y - a->startY;
-        egz(a, X, Y, 0.0d);
+        V3d_View_StartRotation(a, X, Y, 0.0d);
     }
-    internal static void dzv(V3d_View* a, V3d_TypeOfOrientation Orientation)
+    internal static void V3d_View_SetProj(V3d_View* a, V3d_TypeOfOrientation Orientation)
     {
         a->projection = Orientation;
         a->angleX = a->angleY = 0.0d;
     }
-    internal static void egu(V3d_View* a, double Coef, uint FitZ, uint update)
+    internal static void V3d_View_FitAll(V3d_View* a, double Coef, uint FitZ, uint update)
     {
         a->centreX = a->centreY = 0.0d;
         a->scale = 1.0d - Coef;
         if (update != 0u)
         {
-            ehw(a);
+            V3d_View_Redraw(a);
         }
     }
-    internal static void egt(V3d_View* a, double Coef)
+    internal static void V3d_View_ZFitAll(V3d_View* a, double Coef)
     {
         a->zFitCoef = Coef;
     }
-    internal static double egs(V3d_View* a)
+    internal static double V3d_View_Scale(V3d_View* a)
     {
         var rhs = a->scale;
         return rhs;
     }
-    internal static void egr(V3d_View* a, uint update)
+    internal static void V3d_View_Reset(V3d_View* a, uint update)
     {
-        egu(a, 0.0d, 0u, update);
-        dzv(a, V3d_TypeOfOrientation.V3d_XposYnegZpos);
+        V3d_View_FitAll(a, 0.0d, 0u, update);
+        V3d_View_SetProj(a, V3d_TypeOfOrientation.V3d_XposYnegZpos);
     }
-    internal static void ege(V3d_View* a, Quantity_TypeOfColor Type, double V1, double V2, double V3)
+    internal static void V3d_View_SetBackgroundColor(V3d_View* a, Quantity_TypeOfColor Type, double V1, double V2, double V3)
     {
         a->red = V1;
         a->green = V2;
         a->blue = V3;
     }
 
-    internal static void egx(AIS_InteractiveContext* a, int XPix, int YPix, Handle_V3d_View* aView)
+    internal static void AIS_InteractiveContext_MoveTo(AIS_InteractiveContext* a, int XPix, int YPix, Handle_V3d_View* aView)
     {
         a->detected = null;
         for (var io = a->first; io != null && a->detected == null; io = io->next)
@@ -190,7 +190,7 @@ internal unsafe partial class Module1
             }
         }
     }
-    internal static void egy(AIS_InteractiveContext* a, uint updateviewer)
+    internal static void AIS_InteractiveContext_Select(AIS_InteractiveContext* a, uint updateviewer)
     {
         for (var io = a->first; io != null; io = io->next)
         {
@@ -198,7 +198,7 @@ internal unsafe partial class Module1
         }
         Updated(a, updateviewer);
     }
-    internal static void egy(AIS_InteractiveContext* a, int XPMin, int YPMin, int XPMax, int YPMax, Handle_V3d_View* aView, uint updateviewer)
+    internal static void AIS_InteractiveContext_Select(AIS_InteractiveContext* a, int XPMin, int YPMin, int XPMax, int YPMax, Handle_V3d_View* aView, uint updateviewer)
     {
         for (var io = a->first; io != null; io = io->next)
         {
@@ -206,7 +206,7 @@ internal unsafe partial class Module1
         }
         Updated(a, updateviewer);
     }
-    internal static void egw(AIS_InteractiveContext* a, uint updateviewer)
+    internal static void AIS_InteractiveContext_ShiftSelect(AIS_InteractiveContext* a, uint updateviewer)
     {
         if (a->detected != null)
         {
@@ -214,7 +214,7 @@ internal unsafe partial class Module1
         }
         Updated(a, updateviewer);
     }
-    internal static void egw(AIS_InteractiveContext* a, int XPMin, int YPMin, int XPMax, int YPMax, Handle_V3d_View* aView, uint updateviewer)
+    internal static void AIS_InteractiveContext_ShiftSelect(AIS_InteractiveContext* a, int XPMin, int YPMin, int XPMax, int YPMax, Handle_V3d_View* aView, uint updateviewer)
     {
         for (var io = a->first; io != null; io = io->next)
         {
@@ -222,7 +222,7 @@ internal unsafe partial class Module1
         }
         Updated(a, updateviewer);
     }
-    internal static void ego(AIS_InteractiveContext* a)
+    internal static void AIS_InteractiveContext_InitCurrent(AIS_InteractiveContext* a)
     {
         a->iterator = a->first;
         while (a->iterator != null && a->iterator->isCurrent == 0u)
@@ -230,21 +230,21 @@ internal unsafe partial class Module1
             a->iterator = a->iterator->next;
         }
     }
-    internal static uint egm(AIS_InteractiveContext* a)
+    internal static uint AIS_InteractiveContext_MoreCurrent(AIS_InteractiveContext* a)
     {
         var rhs = (a->iterator != null) ? 1u : 0u;
         return rhs;
     }
-    internal static void ehy(AIS_InteractiveContext* a)
+    internal static void AIS_InteractiveContext_UpdateCurrentViewer(AIS_InteractiveContext* a)
     {
         a->updates++;
     }
-    internal static int eco(AIS_InteractiveContext* a, uint UseDisplayedObjects, uint AllowShapeDecomposition, uint AcceptEraseOfTemporary, uint BothViewers)
+    internal static int AIS_InteractiveContext_OpenLocalContext(AIS_InteractiveContext* a, uint UseDisplayedObjects, uint AllowShapeDecomposition, uint AcceptEraseOfTemporary, uint BothViewers)
     {
         var rhs = ++a->localContext;
         return rhs;
     }
-    internal static void ecn(AIS_InteractiveContext* a, TopAbs_ShapeEnum aStandardActivation)
+    internal static void AIS_InteractiveContext_ActivateStandardMode(AIS_InteractiveContext* a, TopAbs_ShapeEnum aStandardActivation)
     {
         a->activeMode = aStandardActivation;
     }
@@ -259,7 +259,7 @@ internal unsafe partial class Module1
     {
         if (updateviewer == 1u)
         {
-            ehy(a);
+            AIS_InteractiveContext_UpdateCurrentViewer(a);
         }
     }
 }

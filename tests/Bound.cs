@@ -10,20 +10,20 @@ internal static unsafe class Bound
     internal static TALRAVIOKernel* Kernel(out V3d_View* view, out AIS_InteractiveContext* context)
     {
         var k = (TALRAVIOKernel*)Module1.bmo((uint)sizeof(TALRAVIOKernel));
-        Module1.bcz(&k->myView);
-        Module1.ber(&k->myAISContext);
+        Module1.Handle_V3d_View_Init(&k->myView);
+        Module1.Handle_AIS_InteractiveContext_Init(&k->myAISContext);
         view = Occt.NewView(400, 300);
         context = Occt.NewContext();
-        Module1.dnz(&k->myView, view);
-        Module1.dmx(&k->myAISContext, context);
+        Module1.Handle_V3d_View_Assign(&k->myView, view);
+        Module1.Handle_AIS_InteractiveContext_Assign(&k->myAISContext, context);
         return k;
     }
 
     internal static TALRAVIOKernel* NullKernel()
     {
         var k = (TALRAVIOKernel*)Module1.bmo((uint)sizeof(TALRAVIOKernel));
-        Module1.bcz(&k->myView);
-        Module1.ber(&k->myAISContext);
+        Module1.Handle_V3d_View_Init(&k->myView);
+        Module1.Handle_AIS_InteractiveContext_Init(&k->myAISContext);
         return k;
     }
 

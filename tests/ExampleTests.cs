@@ -10,11 +10,11 @@ public class ExampleTests
         Assert.Equal(new[]
         {
             "projection: V3d_Xpos",
-            "scale after zoom (dcr): 2",
+            "scale after zoom (TALRAVIOKernel_Scale): 2",
             "background: 1 0.502 0",
-            "pick at (102, 98) selects an object (dfb): True",
+            "pick at (102, 98) selects an object (TALRAVIOKernel_IsObjectSelected): True",
             "objects in the area select: 2",
-            "scale after reset (dcr): 1",
+            "scale after reset (TALRAVIOKernel_Scale): 1",
         }, lines);
     }
 }

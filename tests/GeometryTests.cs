@@ -14,18 +14,18 @@ public unsafe class GeometryTests
         gp_Pnt p;
         gp_Vec v, w;
         gp_Dir d, e;
-        Module1.dlw(&p, 9, 9, 9);
-        Module1.bec(&p);
+        Module1.gp_Pnt_SetCoord(&p, 9, 9, 9);
+        Module1.gp_Pnt_Init(&p);
         Assert.Equal(new double[] { 0, 0, 0 }, Xyz(&p));
-        Module1.bdz(&v, 1, 2, 3);
+        Module1.gp_Vec_Init(&v, 1, 2, 3);
         Assert.Equal(new double[] { 1, 2, 3 }, Xyz(&v));
-        Module1.bdz(&w);
+        Module1.gp_Vec_Init(&w);
         Assert.Equal(new double[] { 0, 0, 0 }, Xyz(&w));
-        Module1.bds(&d);
+        Module1.gp_Dir_Init(&d);
         Assert.Equal(new double[] { 1, 0, 0 }, Xyz(&d));
-        Module1.bds(&e, 0, 0, 1);
+        Module1.gp_Dir_Init(&e, 0, 0, 1);
         Assert.Equal(new double[] { 0, 0, 1 }, Xyz(&e));
-        Module1.dlw(&p, 4, 5, 6);
+        Module1.gp_Pnt_SetCoord(&p, 4, 5, 6);
         Assert.Equal(new double[] { 4, 5, 6 }, Xyz(&p));
     }
 
@@ -33,16 +33,16 @@ public unsafe class GeometryTests
     public void DistancesAndTheIdentityMatrix()
     {
         gp_Pnt a, b;
-        Module1.bec(&a);
-        Module1.dlw(&b, 1, 2, 2);
-        Assert.Equal(3.0, Module1.dlt(&a, &b));
+        Module1.gp_Pnt_Init(&a);
+        Module1.gp_Pnt_SetCoord(&b, 1, 2, 2);
+        Assert.Equal(3.0, Module1.gp_Pnt_Distance(&a, &b));
         gp_Pnt2d c, d;
-        Module1.dpa(&c);
-        Module1.dpa(&d, 3, 4);
-        Assert.Equal(5.0, Module1.dmd(&c, &d));
-        Assert.Equal(4.0, Module1.dow(&d));
+        Module1.gp_Pnt2d_Init(&c);
+        Module1.gp_Pnt2d_Init(&d, 3, 4);
+        Assert.Equal(5.0, Module1.gp_Pnt2d_Distance(&c, &d));
+        Assert.Equal(4.0, Module1.gp_Pnt2d_Y(&d));
         gp_Mat m;
-        Module1.dlu(&m);
+        Module1.gp_Mat_SetIdentity(&m);
         for (var i = 0; i < 9; i++)
         {
             Assert.Equal(i % 4 == 0 ? 1.0 : 0.0, m.matrix[i]);
@@ -53,7 +53,7 @@ public unsafe class GeometryTests
     public void AxesAndLines()
     {
         gp_Ax2 ax;
-        Module1.bem(&ax);
+        Module1.gp_Ax2_Init(&ax);
         Assert.Equal(new double[] { 0, 0, 0 }, Xyz(&ax));
         Assert.Equal(new double[] { 0, 0, 1 }, Xyz((byte*)&ax + 24));
         Assert.Equal(new double[] { 0, 1, 0 }, Xyz((byte*)&ax + 48));
@@ -62,33 +62,33 @@ public unsafe class GeometryTests
         gp_Pnt p;
         gp_Dir v;
         gp_Lin line;
-        Module1.dlw(&p, 1, 2, 3);
-        Module1.bds(&v, 0, 1, 0);
-        Module1.bqp(&line, &p, &v);
+        Module1.gp_Pnt_SetCoord(&p, 1, 2, 3);
+        Module1.gp_Dir_Init(&v, 0, 1, 0);
+        Module1.gp_Lin_Init(&line, &p, &v);
         Assert.Equal(new double[] { 1, 2, 3 }, Xyz(&line));
         Assert.Equal(new double[] { 0, 1, 0 }, Xyz((byte*)&line + 24));
 
         gp_Ax2d ax2d;
-        Module1.dpf((gp_XY*)Module1.dpd(&ax2d), 0.6, 0.8);
-        Assert.Equal(0.8, Module1.dpg((gp_XY*)((byte*)&ax2d + 16)));
+        Module1.gp_XY_Init((gp_XY*)Module1.gp_Ax2d_Direction(&ax2d), 0.6, 0.8);
+        Assert.Equal(0.8, Module1.gp_XY_Y((gp_XY*)((byte*)&ax2d + 16)));
     }
 
     [Fact]
     public void VectorScalingAndPointsOnAPlane()
     {
         gp_Vec v, scaled;
-        Module1.bdz(&v, 1, 2, 3);
-        Assert.True(Module1.bse(&scaled, 2, &v) == &scaled);
+        Module1.gp_Vec_Init(&v, 1, 2, 3);
+        Assert.True(Module1.gp_Vec_Multiply(&scaled, 2, &v) == &scaled);
         Assert.Equal(new double[] { 2, 4, 6 }, Xyz(&scaled));
 
         gp_Pln plane;
         var pos = (gp_Ax2*)&plane;
-        Module1.bem(pos);
-        Module1.dlw(&pos->axis.loc, 10, 20, 30);
-        Module1.bds(&pos->vydir, 0, 0, 1);
-        Module1.bds(&pos->vxdir, 0, 1, 0);
+        Module1.gp_Ax2_Init(pos);
+        Module1.gp_Pnt_SetCoord(&pos->axis.loc, 10, 20, 30);
+        Module1.gp_Dir_Init(&pos->vydir, 0, 0, 1);
+        Module1.gp_Dir_Init(&pos->vxdir, 0, 1, 0);
         gp_Pnt p;
-        Module1.cso(&p, 2, 3, &plane);
+        Module1.ElSLib_Value(&p, 2, 3, &plane);
         Assert.Equal(new double[] { 10, 22, 33 }, Xyz(&p));
     }
 
@@ -96,15 +96,15 @@ public unsafe class GeometryTests
     public void PlaneVectorArithmetic()
     {
         gp_XY a, b;
-        Module1.dpf(&a, 1, 0);
-        Module1.dpf(&b, 0, 1);
-        Assert.Equal(1.0, Module1.dpi(&a, &b));
-        Assert.Equal(-1.0, Module1.dpi(&b, &a));
-        Module1.dpf(&a, 5, 7);
-        Module1.dpf(&b, 2, 3);
-        Module1.doy(&a, &b);
-        Assert.Equal(3.0, Module1.dph(&a));
-        Assert.Equal(4.0, Module1.dpg(&a));
-        Assert.Equal(2.0, Module1.dph(&b));
+        Module1.gp_XY_Init(&a, 1, 0);
+        Module1.gp_XY_Init(&b, 0, 1);
+        Assert.Equal(1.0, Module1.gp_XY_Crossed(&a, &b));
+        Assert.Equal(-1.0, Module1.gp_XY_Crossed(&b, &a));
+        Module1.gp_XY_Init(&a, 5, 7);
+        Module1.gp_XY_Init(&b, 2, 3);
+        Module1.gp_XY_Subtract(&a, &b);
+        Assert.Equal(3.0, Module1.gp_XY_X(&a));
+        Assert.Equal(4.0, Module1.gp_XY_Y(&a));
+        Assert.Equal(2.0, Module1.gp_XY_X(&b));
     }
 }

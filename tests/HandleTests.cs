@@ -12,17 +12,17 @@ public unsafe class HandleTests
     {
         var document = NewObject();
         Handle_TDocStd_Document first, second;
-        Module1.bco((Handle_Standard_Transient*)&first, document);
-        Module1.bco((Handle_Standard_Transient*)&second);
-        Module1.csb(&second, &first);
+        Module1.Handle_Standard_Transient_Init((Handle_Standard_Transient*)&first, document);
+        Module1.Handle_Standard_Transient_Init((Handle_Standard_Transient*)&second);
+        Module1.Handle_TDocStd_Document_Assign(&second, &first);
         Assert.Equal(2, document->count);
-        Assert.True(Module1.csc(&second) == (TDocStd_Document*)document);
+        Assert.True(Module1.Handle_TDocStd_Document_Get(&second) == (TDocStd_Document*)document);
 
-        Module1.daw(&first);
+        Module1.Handle_TDocStd_Document_Release(&first);
         Assert.Equal(1, document->count);
-        Assert.Equal(1u, Module1.bmr((Handle_Standard_Transient*)&first));
-        Module1.daw(&second);
-        Assert.Equal(1u, Module1.bmr((Handle_Standard_Transient*)&second));
+        Assert.Equal(1u, Module1.Handle_Standard_Transient_IsNull((Handle_Standard_Transient*)&first));
+        Module1.Handle_TDocStd_Document_Release(&second);
+        Assert.Equal(1u, Module1.Handle_Standard_Transient_IsNull((Handle_Standard_Transient*)&second));
     }
 
     [Fact]
@@ -31,31 +31,31 @@ public unsafe class HandleTests
         var a = (AIS_Shape*)NewObject();
         var b = (AIS_Shape*)NewObject();
         Handle_AIS_Shape keepA, h, other;
-        Module1.bpp(&keepA, a);
-        Module1.bpp(&h, a);
-        Module1.bpp(&other, b);
-        Module1.dlz(&h, &other);
+        Module1.Handle_AIS_Shape_Init(&keepA, a);
+        Module1.Handle_AIS_Shape_Init(&h, a);
+        Module1.Handle_AIS_Shape_Init(&other, b);
+        Module1.Handle_AIS_Shape_Assign(&h, &other);
         Assert.Equal(1, ((Standard_Transient*)a)->count);
         Assert.Equal(2, ((Standard_Transient*)b)->count);
-        Module1.dlz(&h, b);
+        Module1.Handle_AIS_Shape_Assign(&h, b);
         Assert.Equal(2, ((Standard_Transient*)b)->count);
-        Module1.dlz(&h, &h);
+        Module1.Handle_AIS_Shape_Assign(&h, &h);
         Assert.Equal(2, ((Standard_Transient*)b)->count);
-        Assert.True(Module1.bpk(&h) == b);
+        Assert.True(Module1.Handle_AIS_Shape_Get(&h) == b);
     }
 
     [Fact]
     public void NullIsTheMarkerNotAZeroWord()
     {
         Handle_Standard_Transient zero = default, marked, alsoMarked;
-        Module1.bco(&marked);
-        Module1.bco(&alsoMarked, null);
-        Assert.Equal(0u, Module1.bmr(&zero));
-        Assert.Equal(1u, Module1.bmr(&marked));
-        Assert.Equal(1, Module1.bmm(&marked, &alsoMarked));
-        Assert.Equal(0, Module1.bmm(&marked, &zero));
-        Module1.bcs((Handle_MMgt_TShared*)&marked);
-        Assert.Equal(1u, Module1.bmr(&marked));
+        Module1.Handle_Standard_Transient_Init(&marked);
+        Module1.Handle_Standard_Transient_Init(&alsoMarked, null);
+        Assert.Equal(0u, Module1.Handle_Standard_Transient_IsNull(&zero));
+        Assert.Equal(1u, Module1.Handle_Standard_Transient_IsNull(&marked));
+        Assert.Equal(1, Module1.Handle_Standard_Transient_Equals(&marked, &alsoMarked));
+        Assert.Equal(0, Module1.Handle_Standard_Transient_Equals(&marked, &zero));
+        Module1.Handle_MMgt_TShared_Release((Handle_MMgt_TShared*)&marked);
+        Assert.Equal(1u, Module1.Handle_Standard_Transient_IsNull(&marked));
     }
 
     [Fact]
@@ -63,20 +63,20 @@ public unsafe class HandleTests
     {
         var driver = NewObject();
         Handle_TGCADFunction_EliDriver h, copy;
-        Module1.bhq((Handle_TFunction_Driver*)&h, (TFunction_Driver*)driver);
-        Module1.bsg(&copy);
-        Module1.bsg(&copy, &h);
+        Module1.Handle_TFunction_Driver_Init((Handle_TFunction_Driver*)&h, (TFunction_Driver*)driver);
+        Module1.Handle_TGCADFunction_EliDriver_Init(&copy);
+        Module1.Handle_TGCADFunction_EliDriver_Init(&copy, &h);
         Assert.Equal(2, driver->count);
-        Module1.bsy(&copy);
+        Module1.Handle_TGCADFunction_EliDriver_Release(&copy);
         Assert.Equal(1, driver->count);
 
         var curve = NewObject();
         Handle_Geom_TrimmedCurve trimmed, other;
-        Module1.bfk((Handle_Geom_Curve*)&trimmed, (Geom_Curve*)curve);
-        Module1.bfk((Handle_Geom_Curve*)&other);
-        Module1.bll(&other, &trimmed);
+        Module1.Handle_Geom_Curve_Init((Handle_Geom_Curve*)&trimmed, (Geom_Curve*)curve);
+        Module1.Handle_Geom_Curve_Init((Handle_Geom_Curve*)&other);
+        Module1.Handle_Geom_TrimmedCurve_Init(&other, &trimmed);
         Assert.Equal(2, curve->count);
-        Module1.blu(&other);
+        Module1.Handle_Geom_TrimmedCurve_Release(&other);
         Assert.Equal(1, curve->count);
     }
 

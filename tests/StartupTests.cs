@@ -7,25 +7,25 @@ public unsafe class StartupTests
     [Fact]
     public void FirstUseRunsTheModulesInitialisers()
     {
-        Assert.Equal(Math.Sqrt(2), Module1.ttt);
-        Assert.True(Module1.bbq);
-        Assert.False(Module1.dps());
-        Assert.True(Module1.dpo());
+        Assert.Equal(Math.Sqrt(2), Module1.sqrtOfTwo);
+        Assert.True(Module1.InitializedPerProcess);
+        Assert.False(Module1.NeedsInitialization());
+        Assert.True(Module1.IsSafeForManagedCode());
     }
 
     [Fact]
-    public void DpoDependsOnTheDllMainReason()
+    public void IsSafeForManagedCodeDependsOnTheDllMainReason()
     {
         var saved = Module1.__native_dllmain_reason;
         try
         {
             Module1.__native_dllmain_reason = 1u;
-            Assert.False(Module1.dpo());
+            Assert.False(Module1.IsSafeForManagedCode());
             Module1.__native_dllmain_reason = 2u;
-            Assert.True(Module1.dpo());
+            Assert.True(Module1.IsSafeForManagedCode());
             Module1.__native_dllmain_reason = 0u;
             Module1.__native_vcclrit_reason = 1u;
-            Assert.True(Module1.dpo());
+            Assert.True(Module1.IsSafeForManagedCode());
         }
         finally
         {
