@@ -68,42 +68,34 @@ internal unsafe partial class Module1
 
     internal static Handle_Standard_Type* TGCADFunction_ArcDriver_Type_()
     {
-        var rhs = Occt.TypeOnce(ref arcDriverType, TFunction_Driver_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref arcDriverType, TFunction_Driver_Type_());
     }
     internal static Handle_Standard_Type* TGCADFunction_ArcDriverByLabel_Type_()
     {
-        var rhs = Occt.TypeOnce(ref arcDriverByLabelType, TFunction_Driver_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref arcDriverByLabelType, TFunction_Driver_Type_());
     }
     internal static Handle_Standard_Type* TGCADFunction_BoxDriver_Type_()
     {
-        var rhs = Occt.TypeOnce(ref boxDriverType, TFunction_Driver_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref boxDriverType, TFunction_Driver_Type_());
     }
     internal static Handle_Standard_Type* TGCADFunction_CirDriverByLabel_Type_()
     {
-        var rhs = Occt.TypeOnce(ref cirDriverByLabelType, TFunction_Driver_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref cirDriverByLabelType, TFunction_Driver_Type_());
     }
     internal static Handle_Standard_Type* TGCADFunction_CliDriver_Type_()
     {
-        var rhs = Occt.TypeOnce(ref cliDriverType, TFunction_Driver_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref cliDriverType, TFunction_Driver_Type_());
     }
     internal static Handle_Standard_Type* TGCADFunction_DrafDriverByLabel_Type_()
     {
-        var rhs = Occt.TypeOnce(ref drafDriverByLabelType, TFunction_Driver_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref drafDriverByLabelType, TFunction_Driver_Type_());
     }
     internal static Handle_Standard_Type* TGCADFunction_EliDriver_Type_()
     {
-        var rhs = Occt.TypeOnce(ref eliDriverType, TFunction_Driver_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref eliDriverType, TFunction_Driver_Type_());
     }
     internal static Handle_Standard_Type* TGCADFunction_EliDriverByLabel_Type_()
     {
-        var rhs = Occt.TypeOnce(ref eliDriverByLabelType, TFunction_Driver_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref eliDriverByLabelType, TFunction_Driver_Type_());
     }
 }

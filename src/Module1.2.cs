@@ -11,8 +11,7 @@ internal partial class Module1
         Handle_Standard_Transient_Assign(
           (Handle_Standard_Transient*)a,
           Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
-        Handle_TDocStd_Document* b = ((Handle_TDocStd_Document*)a);
-        return b;
+        return a;
     }
     /// <summary>
     /// Returns the raw document pointer held by the handle; it does not take a reference, so the
@@ -20,8 +19,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static TDocStd_Document* Handle_TDocStd_Document_Get(Handle_TDocStd_Document* a)
     {
-        TDocStd_Document* b = ((TDocStd_Document*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
-        return b;
+        return ((TDocStd_Document*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
     }
     internal unsafe static void Handle_CDM_Document_Release(Handle_CDM_Document* a)
     {
@@ -37,8 +35,7 @@ internal partial class Module1
         TDF_Label_Init(
           b,
           ((TDF_LabelNode**)((byte*)a + 8)));
-        TDF_Label* g = ((TDF_Label*)b);
-        return g;
+        return b;
     }
     /// <summary>
     /// Same as TDF_Data_Root, but the label-node pointer is read from the start of the iterator object.
@@ -48,8 +45,7 @@ internal partial class Module1
         TDF_Label_Init(
           b,
           ((TDF_LabelNode**)a));
-        TDF_Label* g = ((TDF_Label*)b);
-        return g;
+        return b;
     }
     /// <summary>
     /// Binds handle a to anItem through Handle_TDF_Attribute_Init and returns a, so the attribute is referenced through a
@@ -62,7 +58,7 @@ internal partial class Module1
         Handle_TDF_Attribute_Init(
           ((Handle_TDF_Attribute*)a),
           ((TDF_Attribute*)anItem));
-        return ((Handle_TNaming_NamedShape*)a);
+        return a;
     }
     /// <summary>
     /// Initialises handle a through Handle_TDF_Attribute_Init with no item, leaving it without an object.
@@ -71,7 +67,7 @@ internal partial class Module1
       Handle_XCAFDoc_ShapeTool* a)
     {
         Handle_TDF_Attribute_Init(((Handle_TDF_Attribute*)a));
-        return ((Handle_XCAFDoc_ShapeTool*)a);
+        return a;
     }
     internal unsafe static Handle_XCAFDoc_ShapeTool* Handle_XCAFDoc_ShapeTool_Assign(
       Handle_XCAFDoc_ShapeTool* a,
@@ -80,15 +76,13 @@ internal partial class Module1
         Handle_Standard_Transient_Assign(
           (Handle_Standard_Transient*)a,
           Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
-        Handle_XCAFDoc_ShapeTool* b = ((Handle_XCAFDoc_ShapeTool*)a);
-        return b;
+        return a;
     }
     internal unsafe static XCAFDoc_ShapeTool* Handle_XCAFDoc_ShapeTool_Get(
       Handle_XCAFDoc_ShapeTool* a)
     {
-        XCAFDoc_ShapeTool* b = ((XCAFDoc_ShapeTool*)Handle_Standard_Transient_ControlAccess(
+        return ((XCAFDoc_ShapeTool*)Handle_Standard_Transient_ControlAccess(
                               (Handle_Standard_Transient*)a));
-        return b;
     }
     /// <summary>
     /// The single-argument overload initialises a handle with no object; the two-argument overload
@@ -98,7 +92,7 @@ internal partial class Module1
       Handle_TPrsStd_Driver* a)
     {
         Handle_MMgt_TShared_Init(((Handle_MMgt_TShared*)a));
-        return ((Handle_TPrsStd_Driver*)a);
+        return a;
     }
     internal unsafe static Handle_TPrsStd_Driver* Handle_TPrsStd_Driver_Init(
       Handle_TPrsStd_Driver* a,
@@ -107,7 +101,7 @@ internal partial class Module1
         Handle_MMgt_TShared_Init(
           ((Handle_MMgt_TShared*)a),
           ((MMgt_TShared*)anItem));
-        return ((Handle_TPrsStd_Driver*)a);
+        return a;
     }
     internal unsafe static void Handle_TPrsStd_Driver_Release(Handle_TPrsStd_Driver* a)
     {
@@ -117,16 +111,14 @@ internal partial class Module1
     internal unsafe static TPrsStd_DriverTable* Handle_TPrsStd_DriverTable_Get(
       Handle_TPrsStd_DriverTable* a)
     {
-        TPrsStd_DriverTable* b = ((TPrsStd_DriverTable*)Handle_Standard_Transient_ControlAccess(
+        return ((TPrsStd_DriverTable*)Handle_Standard_Transient_ControlAccess(
                                (Handle_Standard_Transient*)a));
-        return b;
     }
     internal unsafe static XCAFApp_Application* Handle_XCAFApp_Application_Get(
       Handle_XCAFApp_Application* a)
     {
-        XCAFApp_Application* b = ((XCAFApp_Application*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a
+        return ((XCAFApp_Application*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a
                           ));
-        return b;
     }
     internal unsafe static void Handle_TDocStd_Application_Release(Handle_TDocStd_Application* a)
     {
@@ -140,8 +132,7 @@ internal partial class Module1
     internal unsafe static gp_Pnt* ElSLib_Value(gp_Pnt* a, double U, double V, gp_Pln* Pl)
     {
         ElSLib_PlaneValue(a, U, V, gp_Pln_Position(Pl));
-        gp_Pnt* b = ((gp_Pnt*)a);
-        return b;
+        return a;
     }
     internal unsafe static Handle_AIS_TexturedShape* Handle_AIS_TexturedShape_Init(
       Handle_AIS_TexturedShape* a,
@@ -150,13 +141,12 @@ internal partial class Module1
         Handle_AIS_Shape_Init(
           ((Handle_AIS_Shape*)a),
           ((AIS_Shape*)anItem));
-        return ((Handle_AIS_TexturedShape*)a);
+        return a;
     }
     internal unsafe static AIS_TexturedShape* Handle_AIS_TexturedShape_Get(
       Handle_AIS_TexturedShape* a)
     {
-        AIS_TexturedShape* b = ((AIS_TexturedShape*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
-        return b;
+        return ((AIS_TexturedShape*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
     }
     /// <summary>
     /// Reads the first 32-bit field of the intersector as an unsigned value; a zero field gives 0,
@@ -164,8 +154,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static uint IntAna_IntConicQuad_IsDone(IntAna_IntConicQuad* a)
     {
-        uint b = (uint)*(int*)a;
-        return b;
+        return (uint)*(int*)a;
     }
     /// <summary>
     /// SpecialName marks this helper as an operator-like member, the same as Handle_ShapeFix_Wire_Init below. It assigns
@@ -179,7 +168,7 @@ internal partial class Module1
         Handle_MMgt_TShared_Init(
           ((Handle_MMgt_TShared*)a),
           ((Handle_MMgt_TShared*)aHandle));
-        return ((Handle_ShapeFix_Root*)a);
+        return a;
     }
     internal unsafe static void Handle_ShapeFix_Root_Release(Handle_ShapeFix_Root* a)
     {
@@ -197,14 +186,13 @@ internal partial class Module1
         Handle_ShapeFix_Root_Init(
           ((Handle_ShapeFix_Root*)a),
           ((Handle_ShapeFix_Root*)aHandle));
-        return ((Handle_ShapeFix_Wire*)a);
+        return a;
     }
     internal unsafe static ShapeFix_Wire* Handle_ShapeFix_Wire_Get(
       Handle_ShapeFix_Wire* a)
     {
-        ShapeFix_Wire* b = ((ShapeFix_Wire*)Handle_Standard_Transient_ControlAccess(
+        return ((ShapeFix_Wire*)Handle_Standard_Transient_ControlAccess(
                         (Handle_Standard_Transient*)a));
-        return b;
     }
     internal unsafe static void Handle_BRepTools_ReShape_Release(Handle_BRepTools_ReShape* a)
     {
@@ -229,8 +217,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static uint ShapeFix_Face_Status(ShapeFix_Face* a, ShapeExtend_Status status)
     {
-        uint b = ShapeExtend_DecodeStatus(*(int*)((byte*)a + 92), status);
-        return b;
+        return ShapeExtend_DecodeStatus(*(int*)((byte*)a + 92), status);
     }
     internal unsafe static void Handle_ShapeFix_Wire_Release(Handle_ShapeFix_Wire* a)
     {
@@ -243,16 +230,14 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int* ctg(ShapeFix_Wire* a)
     {
-        int* b = ((int*)((byte*)a + 144));
-        return b;
+        return ((int*)((byte*)a + 144));
     }
     /// <summary>
     /// Same as ctg, but for the field at byte offset 100.
     /// </summary>
     internal unsafe static int* cth(ShapeFix_Wire* a)
     {
-        int* b = ((int*)((byte*)a + 100));
-        return b;
+        return ((int*)((byte*)a + 100));
     }
     /// <summary>
     /// Dimension and relation handles (diameter, length, angle, parallel) are all bound through
@@ -265,7 +250,7 @@ internal partial class Module1
         Handle_AIS_InteractiveObject_Init(
           ((Handle_AIS_InteractiveObject*)a),
           ((AIS_InteractiveObject*)anItem));
-        return ((Handle_AIS_Relation*)a);
+        return a;
     }
     internal unsafe static Handle_AIS_DiameterDimension* Handle_AIS_DiameterDimension_Init(
       Handle_AIS_DiameterDimension* a,
@@ -274,7 +259,7 @@ internal partial class Module1
         Handle_AIS_Relation_Init(
           ((Handle_AIS_Relation*)a),
           ((AIS_Relation*)anItem));
-        return ((Handle_AIS_DiameterDimension*)a);
+        return a;
     }
     internal unsafe static void Handle_AIS_Relation_Release(Handle_AIS_Relation* a)
     {
@@ -288,7 +273,7 @@ internal partial class Module1
         Handle_AIS_Relation_Init(
           ((Handle_AIS_Relation*)a),
           ((AIS_Relation*)anItem));
-        return ((Handle_AIS_LengthDimension*)a);
+        return a;
     }
     internal unsafe static Handle_AIS_AngleDimension* Handle_AIS_AngleDimension_Init(
       Handle_AIS_AngleDimension* a,
@@ -297,7 +282,7 @@ internal partial class Module1
         Handle_AIS_Relation_Init(
           ((Handle_AIS_Relation*)a),
           ((AIS_Relation*)anItem));
-        return ((Handle_AIS_AngleDimension*)a);
+        return a;
     }
     internal unsafe static void Extrema_SequenceOfPOnCurv_Release(Extrema_SequenceOfPOnCurv* a)
     {
@@ -351,7 +336,7 @@ internal partial class Module1
         Handle_MMgt_TShared_Init(
           ((Handle_MMgt_TShared*)a),
           ((MMgt_TShared*)anItem));
-        return ((Handle_TFunction_Driver*)a);
+        return a;
     }
     internal unsafe static Handle_TFunction_Driver* Handle_TFunction_Driver_Assign(
       Handle_TFunction_Driver* a,
@@ -360,14 +345,12 @@ internal partial class Module1
         Handle_Standard_Transient_Assign(
           (Handle_Standard_Transient*)a,
           Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
-        Handle_TFunction_Driver* b = ((Handle_TFunction_Driver*)a);
-        return b;
+        return a;
     }
     internal unsafe static TFunction_Driver* Handle_TFunction_Driver_Get(
       Handle_TFunction_Driver* a)
     {
-        TFunction_Driver* b = ((TFunction_Driver*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
-        return b;
+        return ((TFunction_Driver*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
     }
     internal unsafe static void TColgp_Array1OfLin2d_Release(TColgp_Array1OfLin2d* a)
     {
@@ -386,7 +369,7 @@ internal partial class Module1
         Handle_MMgt_TShared_Init(
           ((Handle_MMgt_TShared*)a),
           ((MMgt_TShared*)anItem));
-        return ((Handle_HLRBRep_InternalAlgo*)a);
+        return a;
     }
     internal unsafe static Handle_HLRBRep_Algo* Handle_HLRBRep_Algo_Init(
       Handle_HLRBRep_Algo* a,
@@ -395,12 +378,11 @@ internal partial class Module1
         Handle_HLRBRep_InternalAlgo_Init(
           ((Handle_HLRBRep_InternalAlgo*)a),
           ((HLRBRep_InternalAlgo*)anItem));
-        return ((Handle_HLRBRep_Algo*)a);
+        return a;
     }
     internal unsafe static HLRBRep_Algo* Handle_HLRBRep_Algo_Get(Handle_HLRBRep_Algo* a)
     {
-        HLRBRep_Algo* b = ((HLRBRep_Algo*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
-        return b;
+        return ((HLRBRep_Algo*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
     }
     internal unsafe static void Handle_HLRBRep_InternalAlgo_Release(Handle_HLRBRep_InternalAlgo* a)
     {
@@ -421,8 +403,7 @@ internal partial class Module1
     internal unsafe static TFunction_Scope* Handle_TFunction_Scope_Get(
       Handle_TFunction_Scope* a)
     {
-        TFunction_Scope* b = ((TFunction_Scope*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
-        return b;
+        return ((TFunction_Scope*)Handle_Standard_Transient_ControlAccess((Handle_Standard_Transient*)a));
     }
     internal unsafe static void TDF_LabelList_Release(TDF_LabelList* a)
     {
@@ -444,8 +425,7 @@ internal partial class Module1
         {
             g = 0;
         }
-        uint b = (uint)g;
-        return b;
+        return g;
     }
     /// <summary>
     /// All of these size-taking allocators forward to Standard_Allocate unchanged, so memory from any of them
@@ -453,13 +433,11 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void* cus(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cut(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static Handle_AIS_ParallelRelation* Handle_AIS_ParallelRelation_Init(
       Handle_AIS_ParallelRelation* a,
@@ -468,97 +446,81 @@ internal partial class Module1
         Handle_AIS_Relation_Init(
           ((Handle_AIS_Relation*)a),
           ((AIS_Relation*)anItem));
-        return ((Handle_AIS_ParallelRelation*)a);
+        return a;
     }
     internal unsafe static TDataXtd_Constraint* Handle_TDataXtd_Constraint_Get(
       Handle_TDataXtd_Constraint* a)
     {
-        TDataXtd_Constraint* b = ((TDataXtd_Constraint*)Handle_Standard_Transient_ControlAccess(
+        return ((TDataXtd_Constraint*)Handle_Standard_Transient_ControlAccess(
                                 (Handle_Standard_Transient*)a));
-        return b;
     }
     internal unsafe static Handle_TPrsStd_ConstraintDriver* Handle_TPrsStd_ConstraintDriver_Init(
       Handle_TPrsStd_ConstraintDriver* a)
     {
         Handle_TPrsStd_Driver_Init(((Handle_TPrsStd_Driver*)a));
-        return ((Handle_TPrsStd_ConstraintDriver*)a);
+        return a;
     }
     internal unsafe static TPrsStd_ConstraintDriver* Handle_TPrsStd_ConstraintDriver_Get(
       Handle_TPrsStd_ConstraintDriver* a)
     {
-        TPrsStd_ConstraintDriver* b = ((TPrsStd_ConstraintDriver*)Handle_Standard_Transient_ControlAccess(
+        return ((TPrsStd_ConstraintDriver*)Handle_Standard_Transient_ControlAccess(
           (Handle_Standard_Transient*)a));
-        return b;
     }
     internal unsafe static void* cuy(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cuz(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cva(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvb(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvc(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvd(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cve(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvf(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvg(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvh(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvi(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvj(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvk(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     internal unsafe static void* cvl(uint size)
     {
-        void* a = Standard_Allocate(size);
-        return a;
+        return Standard_Allocate(size);
     }
     /// <summary>
     /// Stores √2 (about 1.41421) in sqrtOfTwo; code that reads sqrtOfTwo sees its earlier value until this has
@@ -957,7 +919,7 @@ internal partial class Module1
             V3d_View_FitAll(
               Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
-              (double)0.01,
+              0.01,
               0u,
               1u);
             V3d_View_ZFitAll(
@@ -977,11 +939,11 @@ internal partial class Module1
         if (Handle_Standard_Transient_IsNull(
                 (Handle_Standard_Transient*)((byte*)a + 4)) != 0)
         {
-            b = (float)-1;
+            b = -1;
         }
         else
         {
-            b = (float)(double)V3d_View_Scale(
+            b = (float)V3d_View_Scale(
                   Handle_V3d_View_Get(
                     (Handle_V3d_View*)((byte*)a + 4)));
         }
@@ -1013,9 +975,9 @@ internal partial class Module1
               Handle_V3d_View_Get(
                 (Handle_V3d_View*)((byte*)a + 4)),
               Quantity_TypeOfColor.Quantity_TOC_RGB,
-              (double)r / (double)255,
-              (double)g / (double)255,
-              (double)b / (double)255);
+              (double)r / 255,
+              (double)g / 255,
+              (double)b / 255);
         }
         return;
     }
@@ -1024,8 +986,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static float TALRAVIOKernel_GetOCCVersion(TALRAVIOKernel* a)
     {
-        float b = (float)6.5;
-        return b;
+        return 6.5f;
     }
     internal unsafe static void Handle_TPrsStd_AISPresentation_Release(Handle_TPrsStd_AISPresentation* a)
     {
@@ -1231,16 +1192,14 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int dfn(TALRAVIOKernel* a)
     {
-        int b = 1;
-        return b;
+        return 1;
     }
     /// <summary>
     /// Always returns 1; the argument is not read.
     /// </summary>
     internal unsafe static int dfo(TALRAVIOKernel* a)
     {
-        int b = 1;
-        return b;
+        return 1;
     }
     internal unsafe static void BRepPrim_Wedge_Release(BRepPrim_Wedge* a)
     {
@@ -1276,8 +1235,7 @@ internal partial class Module1
         AIS_InteractiveContext_ActivateStandardMode(
           Handle_AIS_InteractiveContext_Get((Handle_AIS_InteractiveContext*)((byte*)a + 12)),
           TopAbs_ShapeEnum.TopAbs_FACE);
-        int b = 1;
-        return b;
+        return 1;
     }
     internal unsafe static void Handle_Prs3d_TextAspect_Release(Handle_Prs3d_TextAspect* a)
     {
@@ -1336,24 +1294,21 @@ internal partial class Module1
         TopoDS_Shape_Assign(
           ((TopoDS_Shape*)a),
           ((TopoDS_Shape*)b));
-        TopoDS_Vertex* g = ((TopoDS_Vertex*)a);
-        return g;
+        return a;
     }
     internal unsafe static TopoDS_Wire* TopoDS_Wire_Assign(TopoDS_Wire* a, TopoDS_Wire* b)
     {
         TopoDS_Shape_Assign(
           ((TopoDS_Shape*)a),
           ((TopoDS_Shape*)b));
-        TopoDS_Wire* g = ((TopoDS_Wire*)a);
-        return g;
+        return a;
     }
     internal unsafe static TopoDS_Face* TopoDS_Face_Assign(TopoDS_Face* a, TopoDS_Face* b)
     {
         TopoDS_Shape_Assign(
           ((TopoDS_Shape*)a),
           ((TopoDS_Shape*)b));
-        TopoDS_Face* g = ((TopoDS_Face*)a);
-        return g;
+        return a;
     }
     internal unsafe static void BRepOffsetAPI_MakeThickSolid_Release(BRepOffsetAPI_MakeThickSolid* a)
     {

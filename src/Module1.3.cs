@@ -105,47 +105,37 @@ internal unsafe partial class Module1
         return;
     }
     internal static int djj( TALRAVIOKernel* kernel, std.u* data ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int djm( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int djn( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int djp( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int djr( TALRAVIOKernel* kernel, int XFPP, int YFPP, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static void Extrema_EPCOfExtPC2d_Release( Extrema_EPCOfExtPC2d* self ) {
         Extrema_PCFOfEPCOfExtPC2d_Release( (Extrema_PCFOfEPCOfExtPC2d*)( (byte*)self + 48 ) );
     }
     internal static int dkg( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dkh( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dki( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dkj( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dkk( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static void Handle_Geom_Axis1Placement_Release( Handle_Geom_Axis1Placement* self ) {
         Handle_Geom_AxisPlacement_Release( (Handle_Geom_AxisPlacement*)self );
@@ -154,47 +144,37 @@ internal unsafe partial class Module1
         Handle_AIS_InteractiveObject_Release( (Handle_AIS_InteractiveObject*)self );
     }
     internal static int dkt( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static void BRepAlgoAPI_Cut_Release( BRepAlgoAPI_Cut* self ) {
         BRepAlgoAPI_BooleanOperation_Release( (BRepAlgoAPI_BooleanOperation*)self );
     }
     internal static int dkw( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dkx( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dky( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dkz( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dla( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dlc( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dlh( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static int dli( TALRAVIOKernel* kernel, int myWidth ) {
-        int result = 1;
-        return result;
+        return 1;
     }
     internal static double abs( double _X ) {
-        double result = fabs( _X );
-        return result;
+        return fabs( _X );
     }
     internal static Handle_AIS_Axis* Handle_AIS_Axis_Init( Handle_AIS_Axis* self, AIS_Axis* anItem ) {
         Handle_AIS_InteractiveObject_Init( (Handle_AIS_InteractiveObject*)self, (AIS_InteractiveObject*)( anItem ) );
@@ -210,19 +190,18 @@ internal unsafe partial class Module1
         double sum = 0.0d;
         gp_XYZ* theOther = (gp_XYZ*)( Other );
         diff = gp_XYZ_X( (gp_XYZ*)( self ) );
-        diff -= gp_XYZ_X( (gp_XYZ*)( theOther ) );
+        diff -= gp_XYZ_X( theOther );
         diff *= diff;
         sum += diff;
         diff = gp_XYZ_Y( (gp_XYZ*)( self ) );
-        diff -= gp_XYZ_Y( (gp_XYZ*)( theOther ) );
+        diff -= gp_XYZ_Y( theOther );
         diff *= diff;
         sum += diff;
         diff = gp_XYZ_Z( (gp_XYZ*)( self ) );
-        diff -= gp_XYZ_Z( (gp_XYZ*)( theOther ) );
+        diff -= gp_XYZ_Z( theOther );
         diff *= diff;
         sum += diff;
-        double distance = sqrt( sum );
-        return distance;
+        return sqrt( sum );
     }
     /// <summary>
     /// Sets the 3x3 matrix, stored as nine consecutive doubles, to the identity. The diagonal
@@ -247,8 +226,7 @@ internal unsafe partial class Module1
     }
     internal static Handle_Geom_Surface* Handle_Geom_Surface_Assign( Handle_Geom_Surface* self, Handle_Geom_Surface* aHandle ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), Handle_Standard_Transient_Access( (Handle_Standard_Transient*)( aHandle ) ) );
-        Handle_Geom_Surface* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Copies the shape into the field at byte offset 208, then sets the int at offset 288 to 1
@@ -262,16 +240,13 @@ internal unsafe partial class Module1
     }
     internal static Handle_AIS_Shape* Handle_AIS_Shape_Assign( Handle_AIS_Shape* self, Handle_AIS_Shape* aHandle ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), Handle_Standard_Transient_Access( (Handle_Standard_Transient*)( aHandle ) ) );
-        Handle_AIS_Shape* result = self;
-        return result;
+        return self;
     }
     internal static AIS_Plane* Handle_AIS_Plane_Get( Handle_AIS_Plane* self ) {
-        AIS_Plane* result = (AIS_Plane*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (AIS_Plane*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static uint TopLoc_Location_Equals( TopLoc_Location* self, TopLoc_Location* Other ) {
-        uint result = TopLoc_Location_IsEqual( self, Other );
-        return result;
+        return TopLoc_Location_IsEqual( self, Other );
     }
     /// <summary>
     /// Two shapes count as the same only when both the leading handle comparison and the location
@@ -285,8 +260,7 @@ internal unsafe partial class Module1
         } else {
             same = 0u;
         }
-        uint result = same;
-        return result;
+        return same;
     }
     /// <summary>
     /// 2D Euclidean distance over index 0 (read by gp_XY_X) and index 1 (read by gp_XY_Y). Example: (0,0)
@@ -302,8 +276,7 @@ internal unsafe partial class Module1
         return distance;
     }
     internal static Prs3d_Presentation* Handle_Prs3d_Presentation_Get( Handle_Prs3d_Presentation* self ) {
-        Prs3d_Presentation* result = (Prs3d_Presentation*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (Prs3d_Presentation*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static Handle_Graphic3d_Structure* Handle_Graphic3d_Structure_Init( Handle_Graphic3d_Structure* self, Graphic3d_Structure* anItem ) {
         Handle_MMgt_TShared_Init( (Handle_MMgt_TShared*)( self ), (MMgt_TShared*)( anItem ) );
@@ -318,8 +291,7 @@ internal unsafe partial class Module1
     /// copied out, so the pointer stays tied to that string object.
     /// </summary>
     internal static sbyte* TCollection_AsciiString_ToCString( TCollection_AsciiString* self ) {
-        sbyte* result = *(sbyte**)( self );
-        return result;
+        return *(sbyte**)( self );
     }
     /// <summary>
     /// Returns the address of the field at byte 40 rather than a new handle, so the pointer is only
@@ -327,8 +299,7 @@ internal unsafe partial class Module1
     /// same rule.
     /// </summary>
     internal static Handle_V3d_Viewer* AIS_InteractiveContext_CurrentViewer( AIS_InteractiveContext* self ) {
-        Handle_V3d_Viewer* result = (Handle_V3d_Viewer*)( (byte*)self + 40 );
-        return result;
+        return (Handle_V3d_Viewer*)( (byte*)self + 40 );
     }
     internal static Handle_TopoDS_TShape* Handle_TopoDS_TShape_Init( Handle_TopoDS_TShape* self, TopoDS_TShape* anItem ) {
         Handle_MMgt_TShared_Init( (Handle_MMgt_TShared*)( self ), (MMgt_TShared*)( anItem ) );
@@ -364,21 +335,17 @@ internal unsafe partial class Module1
         return self;
     }
     internal static Handle_AIS_Drawer* AIS_InteractiveObject_Attributes( AIS_InteractiveObject* self ) {
-        Handle_AIS_Drawer* result = (Handle_AIS_Drawer*)( (byte*)self + 96 );
-        return result;
+        return (Handle_AIS_Drawer*)( (byte*)self + 96 );
     }
     internal static AIS_Drawer* Handle_AIS_Drawer_Get( Handle_AIS_Drawer* self ) {
-        AIS_Drawer* result = (AIS_Drawer*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (AIS_Drawer*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static Handle_AIS_InteractiveContext* Handle_AIS_InteractiveContext_Assign( Handle_AIS_InteractiveContext* self, Handle_AIS_InteractiveContext* aHandle ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), Handle_Standard_Transient_Access( (Handle_Standard_Transient*)( aHandle ) ) );
-        Handle_AIS_InteractiveContext* result = self;
-        return result;
+        return self;
     }
     internal static int dmy( AIS_InteractiveObject* self ) {
-        int result = *(int*)( (byte*)self + 192 );
-        return result;
+        return *(int*)( (byte*)self + 192 );
     }
     internal static void Storage_MapOfCallBack_Release( Storage_MapOfCallBack* self ) {
         Storage_MapOfCallBack_Clear( self );
@@ -397,35 +364,29 @@ internal unsafe partial class Module1
         } else {
             isNull = 0;
         }
-        uint result = (uint)(isNull);
-        return result;
+        return (uint)(isNull);
     }
     internal static Storage_Root* Handle_Storage_Root_Get( Handle_Storage_Root* self ) {
-        Storage_Root* result = (Storage_Root*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (Storage_Root*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static Storage_HSeqOfRoot* Handle_Storage_HSeqOfRoot_Get( Handle_Storage_HSeqOfRoot* self ) {
-        Storage_HSeqOfRoot* result = (Storage_HSeqOfRoot*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (Storage_HSeqOfRoot*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     /// <summary>
     /// The sequence starts 8 bytes into the object, and TCollection_BaseSequence_Length reads 16 bytes further in, so the value
     /// comes from byte 24 of the Storage_HSeqOfRoot.
     /// </summary>
     internal static int Storage_HSeqOfRoot_Length( Storage_HSeqOfRoot* self ) {
-        int result = TCollection_BaseSequence_Length( (TCollection_BaseSequence*)( (byte*)self + 8 ) );
-        return result;
+        return TCollection_BaseSequence_Length( (TCollection_BaseSequence*)( (byte*)self + 8 ) );
     }
     internal static void Handle_Storage_HSeqOfRoot_Release( Handle_Storage_HSeqOfRoot* self ) {
         Handle_MMgt_TShared_Release( (Handle_MMgt_TShared*)( self ) );
     }
     internal static Storage_Data* Handle_Storage_Data_Get( Handle_Storage_Data* self ) {
-        Storage_Data* result = (Storage_Data*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (Storage_Data*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static ShapeSchema* Handle_ShapeSchema_Get( Handle_ShapeSchema* self ) {
-        ShapeSchema* result = (ShapeSchema*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (ShapeSchema*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static Handle_Storage_Schema* Handle_Storage_Schema_Init( Handle_Storage_Schema* self, Storage_Schema* anItem ) {
         Handle_MMgt_TShared_Init( (Handle_MMgt_TShared*)( self ), (MMgt_TShared*)( anItem ) );
@@ -436,25 +397,21 @@ internal unsafe partial class Module1
         return self;
     }
     internal static Handle_Standard_Transient* AIS_InteractiveObject_GetOwner( AIS_InteractiveObject* self ) {
-        Handle_Standard_Transient* result = (Handle_Standard_Transient*)( (byte*)self + 176 );
-        return result;
+        return (Handle_Standard_Transient*)( (byte*)self + 176 );
     }
     internal static Quantity_Color* Quantity_Color_Assign( Quantity_Color* self, Quantity_Color* Other ) {
-        Quantity_Color* result = Quantity_Color_Copy( self, Other );
-        return result;
+        return Quantity_Color_Copy( self, Other );
     }
     /// <summary>
     /// Reinterprets the int at byte offset 148 as unsigned. The cast is unchecked, so a negative
     /// value wraps: −1 becomes 4294967295.
     /// </summary>
     internal static uint dnq( AIS_InteractiveObject* self ) {
-        uint result = (uint)( *(int*)( (byte*)self + 148 ) );
-        return result;
+        return (uint)( *(int*)( (byte*)self + 148 ) );
     }
     internal static Handle_AIS_InteractiveObject* Handle_AIS_InteractiveObject_Assign( Handle_AIS_InteractiveObject* self, Handle_AIS_InteractiveObject* aHandle ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), Handle_Standard_Transient_Access( (Handle_Standard_Transient*)( aHandle ) ) );
-        Handle_AIS_InteractiveObject* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// This overload takes the object itself rather than another handle, so no Handle_Standard_Transient_Access call is needed.
@@ -462,8 +419,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static Handle_AIS_Shape* Handle_AIS_Shape_Assign( Handle_AIS_Shape* self, AIS_Shape* anItem ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), (Standard_Transient*)( anItem ) );
-        Handle_AIS_Shape* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Folds any non-zero int at byte offset 164 into 1, so callers only ever see 0 or 1.
@@ -475,8 +431,7 @@ internal unsafe partial class Module1
         } else {
             isSet = 0;
         }
-        uint result = (uint)(isSet);
-        return result;
+        return (uint)(isSet);
     }
     internal static void Handle_Message_ProgressIndicator_Release( Handle_Message_ProgressIndicator* self ) {
         Handle_MMgt_TShared_Release( (Handle_MMgt_TShared*)( self ) );
@@ -486,12 +441,10 @@ internal unsafe partial class Module1
         return self;
     }
     internal static AIS_InteractiveContext* Handle_AIS_InteractiveContext_Get( Handle_AIS_InteractiveContext* self ) {
-        AIS_InteractiveContext* result = (AIS_InteractiveContext*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (AIS_InteractiveContext*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static WNT_Window* Handle_WNT_Window_Get( Handle_WNT_Window* self ) {
-        WNT_Window* result = (WNT_Window*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (WNT_Window*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static Handle_Aspect_Window* Handle_Aspect_Window_Init( Handle_Aspect_Window* self, Aspect_Window* anItem ) {
         Handle_MMgt_TShared_Init( (Handle_MMgt_TShared*)( self ), (MMgt_TShared*)( anItem ) );
@@ -503,36 +456,29 @@ internal unsafe partial class Module1
     }
     internal static Handle_V3d_View* Handle_V3d_View_Assign( Handle_V3d_View* self, Handle_V3d_View* aHandle ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), Handle_Standard_Transient_Access( (Handle_Standard_Transient*)( aHandle ) ) );
-        Handle_V3d_View* result = self;
-        return result;
+        return self;
     }
     internal static V3d_Viewer* Handle_V3d_Viewer_Get( Handle_V3d_Viewer* self ) {
-        V3d_Viewer* result = (V3d_Viewer*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (V3d_Viewer*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static V3d_View* Handle_V3d_View_Get( Handle_V3d_View* self ) {
-        V3d_View* result = (V3d_View*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (V3d_View*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static Handle_AIS_InteractiveContext* Handle_AIS_InteractiveContext_Assign( Handle_AIS_InteractiveContext* self, AIS_InteractiveContext* anItem ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), (Standard_Transient*)( anItem ) );
-        Handle_AIS_InteractiveContext* result = self;
-        return result;
+        return self;
     }
     internal static Handle_V3d_View* Handle_V3d_View_Assign( Handle_V3d_View* self, V3d_View* anItem ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), (Standard_Transient*)( anItem ) );
-        Handle_V3d_View* result = self;
-        return result;
+        return self;
     }
     internal static Handle_V3d_Viewer* Handle_V3d_Viewer_Assign( Handle_V3d_Viewer* self, V3d_Viewer* anItem ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), (Standard_Transient*)( anItem ) );
-        Handle_V3d_Viewer* result = self;
-        return result;
+        return self;
     }
     internal static Handle_Graphic3d_WNTGraphicDevice* Handle_Graphic3d_WNTGraphicDevice_Assign( Handle_Graphic3d_WNTGraphicDevice* self, Graphic3d_WNTGraphicDevice* anItem ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), (Standard_Transient*)( anItem ) );
-        Handle_Graphic3d_WNTGraphicDevice* result = self;
-        return result;
+        return self;
     }
     internal static Handle_Aspect_GraphicDevice* Handle_Aspect_GraphicDevice_Init( Handle_Aspect_GraphicDevice* self ) {
         Handle_MMgt_TShared_Init( (Handle_MMgt_TShared*)( self ) );
@@ -559,8 +505,7 @@ internal unsafe partial class Module1
         return self;
     }
     internal static int TCollection_BaseSequence_Length( TCollection_BaseSequence* self ) {
-        int result = *(int*)( (byte*)self + 16 );
-        return result;
+        return *(int*)( (byte*)self + 16 );
     }
     internal static Handle_SelectMgr_Filter* Handle_SelectMgr_Filter_Init( Handle_SelectMgr_Filter* self, SelectMgr_Filter* anItem ) {
         Handle_MMgt_TShared_Init( (Handle_MMgt_TShared*)( self ), (MMgt_TShared*)( anItem ) );
@@ -574,24 +519,20 @@ internal unsafe partial class Module1
         TColStd_ListOfInteger_Clear( self );
     }
     internal static int TCollection_BasicMap_Extent( TCollection_BasicMap* self ) {
-        int result = *(int*)( (byte*)self + 20 );
-        return result;
+        return *(int*)( (byte*)self + 20 );
     }
     internal static Geom_Curve* Handle_Geom_Curve_Get( Handle_Geom_Curve* self ) {
-        Geom_Curve* result = (Geom_Curve*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (Geom_Curve*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static void TColStd_SequenceOfInteger_Release( TColStd_SequenceOfInteger* self ) {
         TColStd_SequenceOfInteger_Clear( self );
     }
     internal static Handle_Geom2d_Curve* Handle_Geom2d_Curve_Assign( Handle_Geom2d_Curve* self, Handle_Geom2d_Curve* aHandle ) {
         Handle_Standard_Transient_Assign( (Handle_Standard_Transient*)( self ), Handle_Standard_Transient_Access( (Handle_Standard_Transient*)( aHandle ) ) );
-        Handle_Geom2d_Curve* result = self;
-        return result;
+        return self;
     }
     internal static gp_XY* gp_Dir2d_XY( gp_Dir2d* self ) {
-        gp_XY* result = (gp_XY*)self;
-        return result;
+        return (gp_XY*)self;
     }
     internal static gp_Vec* gp_Vec_Init( gp_Vec* self ) {
         gp_XYZ_Init( (gp_XYZ*)( self ) );
@@ -635,8 +576,7 @@ internal unsafe partial class Module1
         coord[ 2 ] = Z;
     }
     internal static AIS_InteractiveObject* Handle_AIS_InteractiveObject_Get( Handle_AIS_InteractiveObject* self ) {
-        AIS_InteractiveObject* result = (AIS_InteractiveObject*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
-        return result;
+        return (AIS_InteractiveObject*)( Handle_Standard_Transient_ControlAccess( (Handle_Standard_Transient*)( self ) ) );
     }
     internal static Handle_PrsMgr_PresentableObject* Handle_PrsMgr_PresentableObject_Init( Handle_PrsMgr_PresentableObject* self ) {
         Handle_MMgt_TShared_Init( (Handle_MMgt_TShared*)( self ) );
@@ -675,12 +615,10 @@ internal unsafe partial class Module1
         return self;
     }
     internal static double gp_Pnt2d_Y( gp_Pnt2d* self ) {
-        double result = gp_XY_Y( (gp_XY*)self );
-        return result;
+        return gp_XY_Y( (gp_XY*)self );
     }
     internal static double gp_Pnt2d_X( gp_Pnt2d* self ) {
-        double result = gp_XY_X( (gp_XY*)self );
-        return result;
+        return gp_XY_X( (gp_XY*)self );
     }
     /// <summary>
     /// Subtracts Right from self component-wise, in place. Right is only read.
@@ -692,28 +630,24 @@ internal unsafe partial class Module1
         coord[ 1 ] -= rightCoord[ 1 ];
     }
     internal static gp_XY* gp_Vec2d_XY( gp_Vec2d* self ) {
-        gp_XY* result = (gp_XY*)self;
-        return result;
+        return (gp_XY*)self;
     }
     internal static gp_Pnt2d* gp_Pnt2d_Init( gp_Pnt2d* self, double Xp, double Yp ) {
         gp_XY_Init( (gp_XY*)( self ), Xp, Yp );
         return self;
     }
     internal static gp_XY* gp_Pnt2d_XY( gp_Pnt2d* self ) {
-        gp_XY* result = (gp_XY*)self;
-        return result;
+        return (gp_XY*)self;
     }
     /// <summary>
     /// The direction follows the location point, which is two doubles (2 × 8 = 16 bytes). The
     /// location itself starts at byte 0, as gp_Ax2d_Location returns.
     /// </summary>
     internal static gp_Dir2d* gp_Ax2d_Direction( gp_Ax2d* self ) {
-        gp_Dir2d* result = (gp_Dir2d*)( (byte*)self + 16 );
-        return result;
+        return (gp_Dir2d*)( (byte*)self + 16 );
     }
     internal static gp_Pnt2d* gp_Ax2d_Location( gp_Ax2d* self ) {
-        gp_Pnt2d* result = (gp_Pnt2d*)self;
-        return result;
+        return (gp_Pnt2d*)self;
     }
     internal static gp_XY* gp_XY_Init( gp_XY* self, double X, double Y ) {
         double* coord = (double*)self;
@@ -722,12 +656,10 @@ internal unsafe partial class Module1
         return self;
     }
     internal static double gp_XY_Y( gp_XY* self ) {
-        double result = ( (double*)self )[ 1 ];
-        return result;
+        return ( (double*)self )[ 1 ];
     }
     internal static double gp_XY_X( gp_XY* self ) {
-        double result = ( (double*)self )[ 0 ];
-        return result;
+        return ( (double*)self )[ 0 ];
     }
     /// <summary>
     /// Returns x1*y2 − y1*x2, the z component of the 2D cross product. Example: (1,0) with (0,1)
@@ -736,8 +668,7 @@ internal unsafe partial class Module1
     internal static double gp_XY_Crossed( gp_XY* self, gp_XY* Right ) {
         double* coord = (double*)self;
         double* rightCoord = (double*)Right;
-        double result = coord[ 0 ] * rightCoord[ 1 ] - coord[ 1 ] * rightCoord[ 0 ];
-        return result;
+        return coord[ 0 ] * rightCoord[ 1 ] - coord[ 1 ] * rightCoord[ 0 ];
     }
     internal static void gp_XY_SetX( gp_XY* self, double X ) {
         ( (double*)self )[ 0 ] = X;

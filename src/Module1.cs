@@ -22,10 +22,9 @@ internal unsafe partial class Module1
         // Yields the raw object pointer held in the handle, cast to the driver type; no type check
         // is made, so the handle must really hold this driver. For a null handle this returns the
         // marker value as a pointer.
-        var rhs = (TGCADFunction_PolDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_PolDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static Handle_TGCADFunction_SloDriverByLabel* Handle_TGCADFunction_SloDriverByLabel_Init(
         Handle_TGCADFunction_SloDriverByLabel* a
@@ -51,10 +50,9 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_SloDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_SloDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_SloDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static Handle_TGCADFunction_EliDriverByLabel* Handle_TGCADFunction_EliDriverByLabel_Init(
         Handle_TGCADFunction_EliDriverByLabel* a
@@ -78,10 +76,9 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_EliDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_EliDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_EliDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static Handle_TGCADFunction_MirDriverByLabel* Handle_TGCADFunction_MirDriverByLabel_Init(
         Handle_TGCADFunction_MirDriverByLabel* a
@@ -105,10 +102,9 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_MirDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_MirDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_MirDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static Handle_TGCADFunction_OffDriverByLabel* Handle_TGCADFunction_OffDriverByLabel_Init(
         Handle_TGCADFunction_OffDriverByLabel* a
@@ -132,10 +128,9 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_OffDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_OffDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_OffDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static Handle_TGCADFunction_ExtDriverByLabel* Handle_TGCADFunction_ExtDriverByLabel_Init(
         Handle_TGCADFunction_ExtDriverByLabel* a
@@ -159,10 +154,9 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_ExtDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_ExtDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_ExtDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static Handle_TGCADFunction_RevDriverByLabel* Handle_TGCADFunction_RevDriverByLabel_Init(
         Handle_TGCADFunction_RevDriverByLabel* a
@@ -186,10 +180,9 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_RevDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_RevDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_RevDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static Handle_TGCADFunction_SwepDriverByLabel* Handle_TGCADFunction_SwepDriverByLabel_Init(
         Handle_TGCADFunction_SwepDriverByLabel* a
@@ -213,10 +206,9 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_SwepDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_SwepDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_SwepDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static Handle_TGCADFunction_FaceDriverByLabel* Handle_TGCADFunction_FaceDriverByLabel_Init(
         Handle_TGCADFunction_FaceDriverByLabel* a
@@ -240,18 +232,15 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_FaceDriverByLabel* a
     )
     {
-        var rhs = (TGCADFunction_FaceDriverByLabel*)Handle_Standard_Transient_ControlAccess(
+        return (TGCADFunction_FaceDriverByLabel*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static uint TDF_ChildIterator_More(TDF_ChildIterator* a)
     {
         // Reads the first word of the iterator and maps any nonzero value to 1 and zero to 0, so
         // the result is always 0 or 1.
-        var b = ((*(nint*)a != 0) ? 1 : 0);
-        var rhs = (uint)b;
-        return rhs;
+        return (*(nint*)a != 0) ? 1u : 0u;
     }
     internal static void Handle_TDF_Reference_Release(Handle_TDF_Reference* a)
     {
@@ -291,14 +280,12 @@ internal unsafe partial class Module1
     {
         // Uses the ANSI entry point, so lpText and lpCaption are byte strings; the button or
         // result code from the call is passed back unchanged.
-        int result = MessageBoxA(hWnd, lpText, lpCaption, uType);
-        return result;
+        return MessageBoxA(hWnd, lpText, lpCaption, uType);
     }
 
     internal static Standard_Transient* Handle_Standard_Transient_ControlAccess(Handle_Standard_Transient* a)
     {
-        var rhs = *(Standard_Transient**)a;
-        return rhs;
+        return *(Standard_Transient**)a;
     }
     internal static Handle_Standard_Transient* Handle_Standard_Transient_Init(Handle_Standard_Transient* a)
     {
@@ -321,8 +308,7 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_ArcDriver* result = a;
-        return result;
+        return a;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -384,8 +370,7 @@ internal unsafe partial class Module1
     {
         // The argument is ignored; the same static type handle is returned for any instance.
         // Likewise in TGCADFunction_ArcDriverByLabel_DynamicType, TGCADFunction_BoxDriver_DynamicType, TGCADFunction_CirDriverByLabel_DynamicType, TGCADFunction_CliDriver_DynamicType, TGCADFunction_DrafDriverByLabel_DynamicType, TGCADFunction_EliDriver_DynamicType and TGCADFunction_EliDriverByLabel_DynamicType.
-        var rhs = TGCADFunction_ArcDriver_Type_();
-        return rhs;
+        return TGCADFunction_ArcDriver_Type_();
     }
     internal static uint TGCADFunction_ArcDriver_IsKind(
         TGCADFunction_ArcDriver* a,
@@ -395,12 +380,11 @@ internal unsafe partial class Module1
         // True when b is exactly this class's type handle (compared by stored pointer in Handle_Standard_Transient_Equals),
         // otherwise falls back to Standard_Transient_IsKind on the object. The exact match is checked first, so Standard_Transient_IsKind runs
         // only when the handles differ.
-        var rhs = (Handle_Standard_Transient_Equals(
+        return (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_ArcDriver_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
         || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
-        return rhs;
     }
     internal static void Handle_TGCADFunction_ArcDriver_Release(Handle_TGCADFunction_ArcDriver* a)
     {
@@ -410,20 +394,17 @@ internal unsafe partial class Module1
     {
         // Compares the stored words, not the objects, so two null handles both holding the marker
         // compare equal.
-        var rhs = (*(nint*)a == *(nint*)right) ? 1 : 0;
-        return rhs;
+        return (*(nint*)a == *(nint*)right) ? 1 : 0;
     }
     internal static Standard_Transient* Handle_Standard_Transient_Get(Handle_Standard_Transient* a)
     {
-        var rhs = *(Standard_Transient**)a;
-        return rhs;
+        return *(Standard_Transient**)a;
     }
     internal static void* bmo(uint theSize)
     {
         // Allocates theSize bytes through Standard_Allocate and returns the block as is; how much is reserved
         // and on which heap is decided there.
-        var rhs = Standard_Allocate(theSize);
-        return rhs;
+        return Standard_Allocate(theSize);
     }
     internal static Handle_Standard_Type* Handle_Standard_Type_Init(
         Handle_Standard_Type* a,
@@ -443,8 +424,7 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_Standard_Type* result = a;
-        return result;
+        return a;
     }
     internal static void MMgt_TShared_Delete(MMgt_TShared* a)
     {
@@ -454,13 +434,11 @@ internal unsafe partial class Module1
     {
         // Returns 1 only when the handle's stored word is the null marker -16973824 written by
         // Handle_Standard_Transient_Init; a real zero word is not treated as null by this test.
-        var rhs = (*(nint*)a == -16973824) ? 1u : 0u;
-        return rhs;
+        return (*(nint*)a == -16973824) ? 1u : 0u;
     }
     internal static Standard_Transient* Handle_Standard_Transient_Access(Handle_Standard_Transient* a)
     {
-        var rhs = *(Standard_Transient**)a;
-        return rhs;
+        return *(Standard_Transient**)a;
     }
     internal static Handle_Standard_Transient* Handle_Standard_Transient_Init(
         Handle_Standard_Transient* a,
@@ -481,8 +459,7 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_ArcDriverByLabel* result = a;
-        return result;
+        return a;
     }
     internal static Handle_TNaming_NamedShape* Handle_TNaming_NamedShape_Init(Handle_TNaming_NamedShape* a)
     {
@@ -491,19 +468,17 @@ internal unsafe partial class Module1
     }
     internal static TNaming_NamedShape* Handle_TNaming_NamedShape_Get(Handle_TNaming_NamedShape* a)
     {
-        var rhs = (TNaming_NamedShape*)Handle_Standard_Transient_ControlAccess(
+        return (TNaming_NamedShape*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static uint IsOtherShapeType(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
         // Returns 1 only for a non-null shape whose type differs from T; a null shape always
         // yields 0, so TopoDS_Shape_ShapeType is never reached for it. The same rule is repeated in bop, bqn and btc,
         // which must stay identical.
-        var rhs = (TopoDS_Shape_IsNull(S) == 0
+        return (TopoDS_Shape_IsNull(S) == 0
             && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
-        return rhs;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -517,20 +492,18 @@ internal unsafe partial class Module1
     }
     internal static Handle_Standard_Type* TGCADFunction_ArcDriverByLabel_DynamicType(TGCADFunction_ArcDriverByLabel* a)
     {
-        var rhs = TGCADFunction_ArcDriverByLabel_Type_();
-        return rhs;
+        return TGCADFunction_ArcDriverByLabel_Type_();
     }
     internal static uint TGCADFunction_ArcDriverByLabel_IsKind(
         TGCADFunction_ArcDriverByLabel* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (Handle_Standard_Transient_Equals(
+        return (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_ArcDriverByLabel_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
         || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
-        return rhs;
     }
     internal static void Handle_TGCADFunction_ArcDriverByLabel_Release(Handle_TGCADFunction_ArcDriverByLabel* a)
     {
@@ -538,17 +511,15 @@ internal unsafe partial class Module1
     }
     internal static TopoDS_TShape* Handle_TopoDS_TShape_Get(Handle_TopoDS_TShape* a)
     {
-        var rhs = (TopoDS_TShape*)Handle_Standard_Transient_ControlAccess(
+        return (TopoDS_TShape*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static uint TopoDS_Shape_IsNull(TopoDS_Shape* a)
     {
         // A shape is tested for null by reading its first word as a transient handle, so the
         // shape's handle must come first in its layout.
-        var rhs = Handle_Standard_Transient_IsNull((Handle_Standard_Transient*)a);
-        return rhs;
+        return Handle_Standard_Transient_IsNull((Handle_Standard_Transient*)a);
     }
     internal static Handle_TGCADFunction_BoxDriver* Handle_TGCADFunction_BoxDriver_Assign(
         Handle_TGCADFunction_BoxDriver* a,
@@ -558,25 +529,22 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_BoxDriver* result = a;
-        return result;
+        return a;
     }
     internal static Handle_Standard_Type* TGCADFunction_BoxDriver_DynamicType(TGCADFunction_BoxDriver* a)
     {
-        var rhs = TGCADFunction_BoxDriver_Type_();
-        return rhs;
+        return TGCADFunction_BoxDriver_Type_();
     }
     internal static uint TGCADFunction_BoxDriver_IsKind(
         TGCADFunction_BoxDriver* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (Handle_Standard_Transient_Equals(
+        return (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_BoxDriver_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
         || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
-        return rhs;
     }
     internal static void Handle_TGCADFunction_BoxDriver_Release(Handle_TGCADFunction_BoxDriver* a)
     {
@@ -590,14 +558,12 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_CirDriverByLabel* result = a;
-        return result;
+        return a;
     }
     internal static uint bop(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
-        var rhs = (TopoDS_Shape_IsNull(S) == 0
+        return (TopoDS_Shape_IsNull(S) == 0
             && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
-        return rhs;
     }
     internal static void TopTools_MapOfShape_Release(TopTools_MapOfShape* a)
     {
@@ -619,20 +585,18 @@ internal unsafe partial class Module1
     }
     internal static Handle_Standard_Type* TGCADFunction_CirDriverByLabel_DynamicType(TGCADFunction_CirDriverByLabel* a)
     {
-        var rhs = TGCADFunction_CirDriverByLabel_Type_();
-        return rhs;
+        return TGCADFunction_CirDriverByLabel_Type_();
     }
     internal static uint TGCADFunction_CirDriverByLabel_IsKind(
         TGCADFunction_CirDriverByLabel* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (Handle_Standard_Transient_Equals(
+        return (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_CirDriverByLabel_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
         || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
-        return rhs;
     }
     internal static void Handle_TGCADFunction_CirDriverByLabel_Release(Handle_TGCADFunction_CirDriverByLabel* a)
     {
@@ -640,17 +604,15 @@ internal unsafe partial class Module1
     }
     internal static AIS_Shape* Handle_AIS_Shape_Get(Handle_AIS_Shape* a)
     {
-        var rhs = (AIS_Shape*)Handle_Standard_Transient_ControlAccess(
+        return (AIS_Shape*)Handle_Standard_Transient_ControlAccess(
             (Handle_Standard_Transient*)a
         );
-        return rhs;
     }
     internal static TopoDS_Shape* AIS_Shape_Shape(AIS_Shape* a)
     {
         // The shape is read 208 bytes into the AIS_Shape object; this offset is tied to the native
         // layout, and the returned pointer aliases the object rather than copying the shape.
-        var rhs = (TopoDS_Shape*)((nint)a + 208);
-        return rhs;
+        return (TopoDS_Shape*)((nint)a + 208);
     }
     internal static Handle_PrsMgr_PresentableObject* Handle_PrsMgr_PresentableObject_Init(
         Handle_PrsMgr_PresentableObject* a,
@@ -724,25 +686,22 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_CliDriver* result = a;
-        return result;
+        return a;
     }
     internal static Handle_Standard_Type* TGCADFunction_CliDriver_DynamicType(TGCADFunction_CliDriver* a)
     {
-        var rhs = TGCADFunction_CliDriver_Type_();
-        return rhs;
+        return TGCADFunction_CliDriver_Type_();
     }
     internal static uint TGCADFunction_CliDriver_IsKind(
         TGCADFunction_CliDriver* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (Handle_Standard_Transient_Equals(
+        return (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_CliDriver_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
         || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
-        return rhs;
     }
     internal static void Handle_TGCADFunction_CliDriver_Release(Handle_TGCADFunction_CliDriver* a)
     {
@@ -774,14 +733,12 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_DrafDriverByLabel* result = a;
-        return result;
+        return a;
     }
     internal static uint bqn(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
-        var rhs = (TopoDS_Shape_IsNull(S) == 0
+        return (TopoDS_Shape_IsNull(S) == 0
             && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
-        return rhs;
     }
     internal static gp_Lin* gp_Lin_Init(gp_Lin* a, gp_Pnt* P, gp_Dir* V)
     {
@@ -838,20 +795,18 @@ internal unsafe partial class Module1
     }
     internal static Handle_Standard_Type* TGCADFunction_DrafDriverByLabel_DynamicType(TGCADFunction_DrafDriverByLabel* a)
     {
-        var rhs = TGCADFunction_DrafDriverByLabel_Type_();
-        return rhs;
+        return TGCADFunction_DrafDriverByLabel_Type_();
     }
     internal static uint TGCADFunction_DrafDriverByLabel_IsKind(
         TGCADFunction_DrafDriverByLabel* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (Handle_Standard_Transient_Equals(
+        return (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_DrafDriverByLabel_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
         || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
-        return rhs;
     }
     internal static void Handle_TGCADFunction_DrafDriverByLabel_Release(Handle_TGCADFunction_DrafDriverByLabel* a)
     {
@@ -863,15 +818,13 @@ internal unsafe partial class Module1
         // Arguments go to gp_Vec_Multiplied as V, a, Scalar; the result lands in a, which is returned so calls
         // can chain.
         gp_Vec_Multiplied(V, a, Scalar);
-        gp_Vec* result = a;
-        return result;
+        return a;
     }
     internal static gp_XYZ* gp_Dir_XYZ(gp_Dir* a)
     {
         // Reinterprets the direction as its coordinate triple without copying, so writes through
         // the result change the direction.
-        var result = (gp_XYZ*)a;
-        return result;
+        return (gp_XYZ*)a;
     }
     internal static Handle_TGCADFunction_EliDriver* Handle_TGCADFunction_EliDriver_Init(
         Handle_TGCADFunction_EliDriver* a
@@ -899,25 +852,22 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_EliDriver* result = a;
-        return result;
+        return a;
     }
     internal static Handle_Standard_Type* TGCADFunction_EliDriver_DynamicType(TGCADFunction_EliDriver* a)
     {
-        var rhs = TGCADFunction_EliDriver_Type_();
-        return rhs;
+        return TGCADFunction_EliDriver_Type_();
     }
     internal static uint TGCADFunction_EliDriver_IsKind(
         TGCADFunction_EliDriver* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (Handle_Standard_Transient_Equals(
+        return (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_EliDriver_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
         || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
-        return rhs;
     }
     internal static void Handle_TGCADFunction_EliDriver_Release(Handle_TGCADFunction_EliDriver* a)
     {
@@ -931,31 +881,27 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_EliDriverByLabel* result = a;
-        return result;
+        return a;
     }
     internal static uint btc(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
-        var rhs = (TopoDS_Shape_IsNull(S) == 0
+        return (TopoDS_Shape_IsNull(S) == 0
             && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
-        return rhs;
     }
     internal static Handle_Standard_Type* TGCADFunction_EliDriverByLabel_DynamicType(TGCADFunction_EliDriverByLabel* a)
     {
-        var rhs = TGCADFunction_EliDriverByLabel_Type_();
-        return rhs;
+        return TGCADFunction_EliDriverByLabel_Type_();
     }
     internal static uint TGCADFunction_EliDriverByLabel_IsKind(
         TGCADFunction_EliDriverByLabel* a,
         Handle_Standard_Type* b
     )
     {
-        var rhs = (Handle_Standard_Transient_Equals(
+        return (Handle_Standard_Transient_Equals(
             (Handle_Standard_Transient*)TGCADFunction_EliDriverByLabel_Type_(),
             (Handle_Standard_Transient*)b
         ) != 0
         || Standard_Transient_IsKind((Standard_Transient*)a, b) != 0u) ? 1u : 0u;
-        return rhs;
     }
     internal static void Handle_TGCADFunction_EliDriverByLabel_Release(Handle_TGCADFunction_EliDriverByLabel* a)
     {
@@ -987,7 +933,6 @@ internal unsafe partial class Module1
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)a, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
         
-        Handle_TGCADFunction_ExtCutDriverByLabel* result = a;
-        return result;
+        return a;
     }
 }

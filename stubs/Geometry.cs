@@ -55,18 +55,15 @@ internal unsafe partial class Module1
     }
     internal static double gp_XYZ_X(gp_XYZ* a)
     {
-        var rhs = a->x;
-        return rhs;
+        return a->x;
     }
     internal static double gp_XYZ_Y(gp_XYZ* a)
     {
-        var rhs = a->y;
-        return rhs;
+        return a->y;
     }
     internal static double gp_XYZ_Z(gp_XYZ* a)
     {
-        var rhs = a->z;
-        return rhs;
+        return a->z;
     }
     internal static gp_Dir* gp_Dir_Init(gp_Dir* a, double X, double Y, double Z)
     {
@@ -91,8 +88,7 @@ internal unsafe partial class Module1
     }
     internal static gp_Ax3* gp_Pln_Position(gp_Pln* a)
     {
-        var rhs = (gp_Ax3*)a;
-        return rhs;
+        return (gp_Ax3*)a;
     }
     internal static gp_Pnt* ElSLib_PlaneValue(gp_Pnt* a, double U, double V, gp_Ax3* Pos)
     {
@@ -127,13 +123,11 @@ internal unsafe partial class Module1
     }
     internal static TopAbs_ShapeEnum TopoDS_Shape_ShapeType(TopoDS_Shape* a)
     {
-        var rhs = Handle_TopoDS_TShape_Get(&a->tshape)->type;
-        return rhs;
+        return Handle_TopoDS_TShape_Get(&a->tshape)->type;
     }
     internal static uint TopLoc_Location_IsEqual(TopLoc_Location* a, TopLoc_Location* Other)
     {
-        var rhs = (a->word == Other->word) ? 1u : 0u;
-        return rhs;
+        return (a->word == Other->word) ? 1u : 0u;
     }
     internal static Quantity_Color* Quantity_Color_Copy(Quantity_Color* a, Quantity_Color* Other)
     {
@@ -147,7 +141,6 @@ internal unsafe partial class Module1
     }
     internal static uint ShapeExtend_DecodeStatus(int status, ShapeExtend_Status aStatus)
     {
-        var rhs = ((status & (1 << (int)aStatus)) != 0) ? 1u : 0u;
-        return rhs;
+        return ((status & (1 << (int)aStatus)) != 0) ? 1u : 0u;
     }
 }

@@ -59,8 +59,7 @@ internal unsafe partial class Module1
 
     internal static void* Standard_Allocate(uint size)
     {
-        var rhs = NativeMemory.AllocZeroed(size);
-        return rhs;
+        return NativeMemory.AllocZeroed(size);
     }
     internal static void Standard_Transient_Delete(Standard_Transient* a)
     {
@@ -104,18 +103,15 @@ internal unsafe partial class Module1
     }
     internal static Handle_Standard_Type* Standard_Transient_Type_()
     {
-        var rhs = Occt.TypeOnce(ref transientType, null);
-        return rhs;
+        return Occt.TypeOnce(ref transientType, null);
     }
     internal static Handle_Standard_Type* MMgt_TShared_Type_()
     {
-        var rhs = Occt.TypeOnce(ref sharedType, Standard_Transient_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref sharedType, Standard_Transient_Type_());
     }
     internal static Handle_Standard_Type* TFunction_Driver_Type_()
     {
-        var rhs = Occt.TypeOnce(ref driverType, MMgt_TShared_Type_());
-        return rhs;
+        return Occt.TypeOnce(ref driverType, MMgt_TShared_Type_());
     }
 
     internal static Handle_TFunction_Driver* Handle_TFunction_Driver_Init(Handle_TFunction_Driver* a)

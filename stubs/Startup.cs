@@ -57,12 +57,10 @@ internal unsafe partial class Module1
 
     internal static double fabs(double _X)
     {
-        var rhs = Math.Abs(_X);
-        return rhs;
+        return Math.Abs(_X);
     }
     internal static double sqrt(double _X)
     {
-        var rhs = Math.Sqrt(_X);
-        return rhs;
+        return Math.Sqrt(_X);
     }
 }

@@ -164,8 +164,7 @@ internal unsafe partial class Module1
     }
     internal static double V3d_View_Scale(V3d_View* a)
     {
-        var rhs = a->scale;
-        return rhs;
+        return a->scale;
     }
     internal static void V3d_View_Reset(V3d_View* a, uint update)
     {
@@ -232,8 +231,7 @@ internal unsafe partial class Module1
     }
     internal static uint AIS_InteractiveContext_MoreCurrent(AIS_InteractiveContext* a)
     {
-        var rhs = (a->iterator != null) ? 1u : 0u;
-        return rhs;
+        return (a->iterator != null) ? 1u : 0u;
     }
     internal static void AIS_InteractiveContext_UpdateCurrentViewer(AIS_InteractiveContext* a)
     {
@@ -241,8 +239,7 @@ internal unsafe partial class Module1
     }
     internal static int AIS_InteractiveContext_OpenLocalContext(AIS_InteractiveContext* a, uint UseDisplayedObjects, uint AllowShapeDecomposition, uint AcceptEraseOfTemporary, uint BothViewers)
     {
-        var rhs = ++a->localContext;
-        return rhs;
+        return ++a->localContext;
     }
     internal static void AIS_InteractiveContext_ActivateStandardMode(AIS_InteractiveContext* a, TopAbs_ShapeEnum aStandardActivation)
     {
@@ -251,9 +248,8 @@ internal unsafe partial class Module1
 
     static uint Inside(AIS_InteractiveObject* io, int x1, int y1, int x2, int y2)
     {
-        var rhs = (io->anchorX >= Math.Min(x1, x2) && io->anchorX <= Math.Max(x1, x2)
+        return (io->anchorX >= Math.Min(x1, x2) && io->anchorX <= Math.Max(x1, x2)
             && io->anchorY >= Math.Min(y1, y2) && io->anchorY <= Math.Max(y1, y2)) ? 1u : 0u;
-        return rhs;
     }
     static void Updated(AIS_InteractiveContext* a, uint updateviewer)
     {

@@ -10,7 +10,7 @@ internal unsafe partial class Module1
     internal static int MessageBoxA(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType)
     {
         Console.WriteLine(new string(lpCaption) + ": " + new string(lpText));
-        var rhs = (uType & 0xF) switch
+        return (uType & 0xF) switch
         {
             2u => 3,
             3u or 4u => 6,
@@ -18,6 +18,5 @@ internal unsafe partial class Module1
             6u => 2,
             _ => 1,
         };
-        return rhs;
     }
 }
