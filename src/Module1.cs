@@ -475,8 +475,7 @@ internal unsafe partial class Module1
     internal static uint IsOtherShapeType(TopoDS_Shape* S, TopAbs_ShapeEnum T)
     {
         // Returns 1 only for a non-null shape whose type differs from T; a null shape always
-        // yields 0, so TopoDS_Shape_ShapeType is never reached for it. The same rule is repeated in bop, bqn and btc,
-        // which must stay identical.
+        // yields 0, so TopoDS_Shape_ShapeType is never reached for it.
         return (TopoDS_Shape_IsNull(S) == 0
             && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
     }
@@ -559,11 +558,6 @@ internal unsafe partial class Module1
 
         
         return a;
-    }
-    internal static uint bop(TopoDS_Shape* S, TopAbs_ShapeEnum T)
-    {
-        return (TopoDS_Shape_IsNull(S) == 0
-            && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
     }
     internal static void TopTools_MapOfShape_Release(TopTools_MapOfShape* a)
     {
@@ -735,11 +729,6 @@ internal unsafe partial class Module1
         
         return a;
     }
-    internal static uint bqn(TopoDS_Shape* S, TopAbs_ShapeEnum T)
-    {
-        return (TopoDS_Shape_IsNull(S) == 0
-            && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
-    }
     internal static gp_Lin* gp_Lin_Init(gp_Lin* a, gp_Pnt* P, gp_Dir* V)
     {
         gp_Ax1_Init((gp_Ax1*)a, P, V);
@@ -882,11 +871,6 @@ internal unsafe partial class Module1
 
         
         return a;
-    }
-    internal static uint btc(TopoDS_Shape* S, TopAbs_ShapeEnum T)
-    {
-        return (TopoDS_Shape_IsNull(S) == 0
-            && TopoDS_Shape_ShapeType(S) != T) ? 1u : 0u;
     }
     internal static Handle_Standard_Type* TGCADFunction_EliDriverByLabel_DynamicType(TGCADFunction_EliDriverByLabel* a)
     {

@@ -48,7 +48,7 @@ public unsafe class ShapeTests
     }
 
     [Fact]
-    public void IsOtherShapeTypeAndItsTwinsAnswerForANonNullShapeOfAnotherType()
+    public void IsOtherShapeTypeAnswersForANonNullShapeOfAnotherType()
     {
         TopoDS_Shape none, face;
         Module1.TopoDS_Shape_Init(&none);
@@ -56,14 +56,9 @@ public unsafe class ShapeTests
         foreach (var T in new[] { TopAbs_ShapeEnum.TopAbs_FACE, Edge })
         {
             Assert.Equal(0u, Module1.IsOtherShapeType(&none, T));
-            Assert.Equal(0u, Module1.bop(&none, T));
         }
         Assert.Equal(0u, Module1.IsOtherShapeType(&face, TopAbs_ShapeEnum.TopAbs_FACE));
         Assert.Equal(1u, Module1.IsOtherShapeType(&face, Edge));
-        Assert.Equal(1u, Module1.bop(&face, Edge));
-        Assert.Equal(1u, Module1.bqn(&face, Edge));
-        Assert.Equal(1u, Module1.btc(&face, Edge));
-        Assert.Equal(0u, Module1.btc(&face, TopAbs_ShapeEnum.TopAbs_FACE));
     }
 
     [Fact]
