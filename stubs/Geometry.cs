@@ -48,96 +48,96 @@ internal enum ShapeExtend_Status { }
 
 internal unsafe partial class Module1
 {
-    internal static gp_XYZ* gp_XYZ_Init(gp_XYZ* a)
+    internal static gp_XYZ* gp_XYZ_Init(gp_XYZ* self)
     {
-        gp_XYZ_SetCoord(a, 0.0d, 0.0d, 0.0d);
-        return a;
+        gp_XYZ_SetCoord(self, 0.0d, 0.0d, 0.0d);
+        return self;
     }
-    internal static double gp_XYZ_X(gp_XYZ* a)
+    internal static double gp_XYZ_X(gp_XYZ* self)
     {
-        return a->x;
+        return self->x;
     }
-    internal static double gp_XYZ_Y(gp_XYZ* a)
+    internal static double gp_XYZ_Y(gp_XYZ* self)
     {
-        return a->y;
+        return self->y;
     }
-    internal static double gp_XYZ_Z(gp_XYZ* a)
+    internal static double gp_XYZ_Z(gp_XYZ* self)
     {
-        return a->z;
+        return self->z;
     }
-    internal static gp_Dir* gp_Dir_Init(gp_Dir* a, double X, double Y, double Z)
+    internal static gp_Dir* gp_Dir_Init(gp_Dir* self, double X, double Y, double Z)
     {
-        gp_XYZ_SetCoord((gp_XYZ*)a, X, Y, Z);
-        return a;
+        gp_XYZ_SetCoord((gp_XYZ*)self, X, Y, Z);
+        return self;
     }
-    internal static gp_Ax1* gp_Ax1_Init(gp_Ax1* a)
+    internal static gp_Ax1* gp_Ax1_Init(gp_Ax1* self)
     {
-        gp_Pnt_Init(&a->loc);
-        gp_Dir_Init(&a->vdir, 0.0d, 0.0d, 1.0d);
-        return a;
+        gp_Pnt_Init(&self->loc);
+        gp_Dir_Init(&self->vdir, 0.0d, 0.0d, 1.0d);
+        return self;
     }
-    internal static gp_Ax1* gp_Ax1_Init(gp_Ax1* a, gp_Pnt* P, gp_Dir* V)
+    internal static gp_Ax1* gp_Ax1_Init(gp_Ax1* self, gp_Pnt* P, gp_Dir* V)
     {
-        a->loc = *P;
-        a->vdir = *V;
-        return a;
+        self->loc = *P;
+        self->vdir = *V;
+        return self;
     }
-    internal static void gp_Vec_Multiplied(gp_Vec* V, gp_Vec* a, double Scalar)
+    internal static void gp_Vec_Multiplied(gp_Vec* V, gp_Vec* result, double Scalar)
     {
-        gp_XYZ_SetCoord((gp_XYZ*)a, V->coord.x * Scalar, V->coord.y * Scalar, V->coord.z * Scalar);
+        gp_XYZ_SetCoord((gp_XYZ*)result, V->coord.x * Scalar, V->coord.y * Scalar, V->coord.z * Scalar);
     }
-    internal static gp_Ax3* gp_Pln_Position(gp_Pln* a)
+    internal static gp_Ax3* gp_Pln_Position(gp_Pln* self)
     {
-        return (gp_Ax3*)a;
+        return (gp_Ax3*)self;
     }
-    internal static gp_Pnt* ElSLib_PlaneValue(gp_Pnt* a, double U, double V, gp_Ax3* Pos)
+    internal static gp_Pnt* ElSLib_PlaneValue(gp_Pnt* result, double U, double V, gp_Ax3* Pos)
     {
         gp_XYZ* o = &Pos->axis.loc.coord, x = &Pos->vxdir.coord, y = &Pos->vydir.coord;
-        gp_XYZ_SetCoord((gp_XYZ*)a, o->x + U * x->x + V * y->x, o->y + U * x->y + V * y->y, o->z + U * x->z + V * y->z);
-        return a;
+        gp_XYZ_SetCoord((gp_XYZ*)result, o->x + U * x->x + V * y->x, o->y + U * x->y + V * y->y, o->z + U * x->z + V * y->z);
+        return result;
     }
 
-    internal static TopoDS_Shape* TopoDS_Shape_Init(TopoDS_Shape* a)
+    internal static TopoDS_Shape* TopoDS_Shape_Init(TopoDS_Shape* self)
     {
-        Handle_Standard_Transient_Init((Handle_Standard_Transient*)&a->tshape);
-        Handle_Standard_Transient_Init((Handle_Standard_Transient*)&a->location);
-        a->orientation = 0;
-        return a;
+        Handle_Standard_Transient_Init((Handle_Standard_Transient*)&self->tshape);
+        Handle_Standard_Transient_Init((Handle_Standard_Transient*)&self->location);
+        self->orientation = 0;
+        return self;
     }
-    internal static TopoDS_Shape* TopoDS_Shape_Init(TopoDS_Shape* a, TopoDS_Shape* b)
+    internal static TopoDS_Shape* TopoDS_Shape_Init(TopoDS_Shape* self, TopoDS_Shape* other)
     {
-        *a = *b;
-        Handle_Standard_Transient_BeginScope((Handle_Standard_Transient*)&a->tshape);
-        return a;
+        *self = *other;
+        Handle_Standard_Transient_BeginScope((Handle_Standard_Transient*)&self->tshape);
+        return self;
     }
-    internal static TopoDS_Shape* TopoDS_Shape_Assign(TopoDS_Shape* a, TopoDS_Shape* b)
+    internal static TopoDS_Shape* TopoDS_Shape_Assign(TopoDS_Shape* self, TopoDS_Shape* other)
     {
-        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)&a->tshape, Handle_Standard_Transient_Access((Handle_Standard_Transient*)&b->tshape));
-        a->location = b->location;
-        a->orientation = b->orientation;
-        return a;
+        Handle_Standard_Transient_Assign((Handle_Standard_Transient*)&self->tshape, Handle_Standard_Transient_Access((Handle_Standard_Transient*)&other->tshape));
+        self->location = other->location;
+        self->orientation = other->orientation;
+        return self;
     }
-    internal static void TopoDS_Shape_Release(TopoDS_Shape* a)
+    internal static void TopoDS_Shape_Release(TopoDS_Shape* self)
     {
-        Handle_TopoDS_TShape_Release(&a->tshape);
+        Handle_TopoDS_TShape_Release(&self->tshape);
     }
-    internal static TopAbs_ShapeEnum TopoDS_Shape_ShapeType(TopoDS_Shape* a)
+    internal static TopAbs_ShapeEnum TopoDS_Shape_ShapeType(TopoDS_Shape* self)
     {
-        return Handle_TopoDS_TShape_Get(&a->tshape)->type;
+        return Handle_TopoDS_TShape_Get(&self->tshape)->type;
     }
-    internal static uint TopLoc_Location_IsEqual(TopLoc_Location* a, TopLoc_Location* Other)
+    internal static uint TopLoc_Location_IsEqual(TopLoc_Location* self, TopLoc_Location* Other)
     {
-        return (a->word == Other->word) ? 1u : 0u;
+        return (self->word == Other->word) ? 1u : 0u;
     }
-    internal static Quantity_Color* Quantity_Color_Copy(Quantity_Color* a, Quantity_Color* Other)
+    internal static Quantity_Color* Quantity_Color_Copy(Quantity_Color* self, Quantity_Color* Other)
     {
-        *a = *Other;
-        return a;
+        *self = *Other;
+        return self;
     }
-    internal static TDF_Label* TDF_Label_Init(TDF_Label* a, TDF_LabelNode** aNode)
+    internal static TDF_Label* TDF_Label_Init(TDF_Label* self, TDF_LabelNode** aNode)
     {
-        a->node = *aNode;
-        return a;
+        self->node = *aNode;
+        return self;
     }
     internal static uint ShapeExtend_DecodeStatus(int status, ShapeExtend_Status aStatus)
     {

@@ -60,33 +60,33 @@ internal static unsafe partial class Occt
 {
     internal static V3d_View* NewView(int width, int height)
     {
-        var rhs = (V3d_View*)New((uint)sizeof(V3d_View), null);
-        rhs->width = width;
-        rhs->height = height;
-        Module1.V3d_View_Reset(rhs, 0u);
-        return rhs;
+        var view = (V3d_View*)New((uint)sizeof(V3d_View), null);
+        view->width = width;
+        view->height = height;
+        Module1.V3d_View_Reset(view, 0u);
+        return view;
     }
     internal static AIS_InteractiveContext* NewContext()
     {
-        var rhs = (AIS_InteractiveContext*)New((uint)sizeof(AIS_InteractiveContext), null);
-        Module1.Handle_Standard_Transient_Init((Handle_Standard_Transient*)&rhs->viewer);
-        return rhs;
+        var context = (AIS_InteractiveContext*)New((uint)sizeof(AIS_InteractiveContext), null);
+        Module1.Handle_Standard_Transient_Init((Handle_Standard_Transient*)&context->viewer);
+        return context;
     }
     internal static AIS_Shape* NewAisShape()
     {
-        var rhs = (AIS_Shape*)New((uint)sizeof(AIS_Shape), null);
-        Module1.Handle_Standard_Transient_Init((Handle_Standard_Transient*)&rhs->io.drawer);
-        Module1.Handle_Standard_Transient_Init(&rhs->io.owner);
-        Module1.TopoDS_Shape_Init(&rhs->shape);
-        return rhs;
+        var shape = (AIS_Shape*)New((uint)sizeof(AIS_Shape), null);
+        Module1.Handle_Standard_Transient_Init((Handle_Standard_Transient*)&shape->io.drawer);
+        Module1.Handle_Standard_Transient_Init(&shape->io.owner);
+        Module1.TopoDS_Shape_Init(&shape->shape);
+        return shape;
     }
     /// <summary>Displays anIO at the pixel point (x, y), after the objects already displayed.</summary>
-    internal static void Display(AIS_InteractiveContext* a, AIS_InteractiveObject* anIO, int x, int y)
+    internal static void Display(AIS_InteractiveContext* context, AIS_InteractiveObject* anIO, int x, int y)
     {
         anIO->header.count++; // the context holds what it displays, as a handle would
         anIO->anchorX = x;
         anIO->anchorY = y;
-        var last = &a->first;
+        var last = &context->first;
         while (*last != null)
         {
             last = &(*last)->next;
@@ -97,153 +97,153 @@ internal static unsafe partial class Occt
 
 internal unsafe partial class Module1
 {
-    internal static void V3d_View_Redraw(V3d_View* a)
+    internal static void V3d_View_Redraw(V3d_View* self)
     {
-        a->redraws++;
+        self->redraws++;
     }
-    internal static void V3d_View_MustBeResized(V3d_View* a)
+    internal static void V3d_View_MustBeResized(V3d_View* self)
     {
-        a->resizes++;
+        self->resizes++;
     }
-    internal static void V3d_View_SetDegenerateModeOn(V3d_View* a)
+    internal static void V3d_View_SetDegenerateModeOn(V3d_View* self)
     {
-        a->degenerate = 1u;
+        self->degenerate = 1u;
     }
-    internal static void V3d_View_SetDegenerateModeOff(V3d_View* a)
+    internal static void V3d_View_SetDegenerateModeOff(V3d_View* self)
     {
-        a->degenerate = 0u;
+        self->degenerate = 0u;
     }
-    internal static void V3d_View_WindowFitAll(V3d_View* a, int Xmin, int Ymin, int Xmax, int Ymax)
+    internal static void V3d_View_WindowFitAll(V3d_View* self, int Xmin, int Ymin, int Xmax, int Ymax)
     {
         if (Xmax == Xmin || Ymax == Ymin)
         {
             return; // a rectangle with no area has nothing to fit
         }
-        a->centreX += ((Xmin + Xmax) / 2.0d - a->width / 2.0d) / a->scale;
-        a->centreY += ((Ymin + Ymax) / 2.0d - a->height / 2.0d) / a->scale;
-        a->scale *= Math.Min((double)a->width / (Xmax - Xmin), (double)a->height / (Ymax - Ymin));
+        self->centreX += ((Xmin + Xmax) / 2.0d - self->width / 2.0d) / self->scale;
+        self->centreY += ((Ymin + Ymax) / 2.0d - self->height / 2.0d) / self->scale;
+        self->scale *= Math.Min((double)self->width / (Xmax - Xmin), (double)self->height / (Ymax - Ymin));
     }
-    internal static void V3d_View_Zoom(V3d_View* a, int x1, int y1, int x2, int y2)
+    internal static void V3d_View_Zoom(V3d_View* self, int x1, int y1, int x2, int y2)
     {
-        a->scale *= Math.Pow(2.0d, ((x2 - x1) + (y1 - y2)) / 100.0d);
+        self->scale *= Math.Pow(2.0d, ((x2 - x1) + (y1 - y2)) / 100.0d);
     }
-    internal static void V3d_View_Pan(V3d_View* a, int Dx, int Dy, double aZoomFactor)
+    internal static void V3d_View_Pan(V3d_View* self, int Dx, int Dy, double aZoomFactor)
     {
-        a->centreX -= Dx / a->scale;
-        a->centreY -= Dy / a->scale;
-        a->scale *= aZoomFactor;
+        self->centreX -= Dx / self->scale;
+        self->centreY -= Dy / self->scale;
+        self->scale *= aZoomFactor;
     }
-    internal static void V3d_View_StartRotation(V3d_View* a, int X, int Y, double zRotationThreshold)
+    internal static void V3d_View_StartRotation(V3d_View* self, int X, int Y, double zRotationThreshold)
     {
-        a->startX = X;
-        a->startY = Y;
+        self->startX = X;
+        self->startY = Y;
     }
-    internal static void V3d_View_Rotation(V3d_View* a, int X, int Y)
+    internal static void V3d_View_Rotation(V3d_View* self, int X, int Y)
     {
-        a->angleX += X - a->startX;
-        a->angleY += Y - a->startY;
-        V3d_View_StartRotation(a, X, Y, 0.0d);
+        self->angleX += X - self->startX;
+        self->angleY += Y - self->startY;
+        V3d_View_StartRotation(self, X, Y, 0.0d);
     }
-    internal static void V3d_View_SetProj(V3d_View* a, V3d_TypeOfOrientation Orientation)
+    internal static void V3d_View_SetProj(V3d_View* self, V3d_TypeOfOrientation Orientation)
     {
-        a->projection = Orientation;
-        a->angleX = a->angleY = 0.0d;
+        self->projection = Orientation;
+        self->angleX = self->angleY = 0.0d;
     }
-    internal static void V3d_View_FitAll(V3d_View* a, double Coef, uint FitZ, uint update)
+    internal static void V3d_View_FitAll(V3d_View* self, double Coef, uint FitZ, uint update)
     {
-        a->centreX = a->centreY = 0.0d;
-        a->scale = 1.0d - Coef;
+        self->centreX = self->centreY = 0.0d;
+        self->scale = 1.0d - Coef;
         if (update != 0u)
         {
-            V3d_View_Redraw(a);
+            V3d_View_Redraw(self);
         }
     }
-    internal static void V3d_View_ZFitAll(V3d_View* a, double Coef)
+    internal static void V3d_View_ZFitAll(V3d_View* self, double Coef)
     {
-        a->zFitCoef = Coef;
+        self->zFitCoef = Coef;
     }
-    internal static double V3d_View_Scale(V3d_View* a)
+    internal static double V3d_View_Scale(V3d_View* self)
     {
-        return a->scale;
+        return self->scale;
     }
-    internal static void V3d_View_Reset(V3d_View* a, uint update)
+    internal static void V3d_View_Reset(V3d_View* self, uint update)
     {
-        V3d_View_FitAll(a, 0.0d, 0u, update);
-        V3d_View_SetProj(a, V3d_TypeOfOrientation.V3d_XposYnegZpos);
+        V3d_View_FitAll(self, 0.0d, 0u, update);
+        V3d_View_SetProj(self, V3d_TypeOfOrientation.V3d_XposYnegZpos);
     }
-    internal static void V3d_View_SetBackgroundColor(V3d_View* a, Quantity_TypeOfColor Type, double V1, double V2, double V3)
+    internal static void V3d_View_SetBackgroundColor(V3d_View* self, Quantity_TypeOfColor Type, double V1, double V2, double V3)
     {
-        a->red = V1;
-        a->green = V2;
-        a->blue = V3;
+        self->red = V1;
+        self->green = V2;
+        self->blue = V3;
     }
 
-    internal static void AIS_InteractiveContext_MoveTo(AIS_InteractiveContext* a, int XPix, int YPix, Handle_V3d_View* aView)
+    internal static void AIS_InteractiveContext_MoveTo(AIS_InteractiveContext* self, int XPix, int YPix, Handle_V3d_View* aView)
     {
-        a->detected = null;
-        for (var io = a->first; io != null && a->detected == null; io = io->next)
+        self->detected = null;
+        for (var io = self->first; io != null && self->detected == null; io = io->next)
         {
             if (Math.Abs(io->anchorX - XPix) <= 5 && Math.Abs(io->anchorY - YPix) <= 5)
             {
-                a->detected = io;
+                self->detected = io;
             }
         }
     }
-    internal static void AIS_InteractiveContext_Select(AIS_InteractiveContext* a, uint updateviewer)
+    internal static void AIS_InteractiveContext_Select(AIS_InteractiveContext* self, uint updateviewer)
     {
-        for (var io = a->first; io != null; io = io->next)
+        for (var io = self->first; io != null; io = io->next)
         {
-            io->isCurrent = (io == a->detected) ? 1u : 0u;
+            io->isCurrent = (io == self->detected) ? 1u : 0u;
         }
-        Updated(a, updateviewer);
+        Updated(self, updateviewer);
     }
-    internal static void AIS_InteractiveContext_Select(AIS_InteractiveContext* a, int XPMin, int YPMin, int XPMax, int YPMax, Handle_V3d_View* aView, uint updateviewer)
+    internal static void AIS_InteractiveContext_Select(AIS_InteractiveContext* self, int XPMin, int YPMin, int XPMax, int YPMax, Handle_V3d_View* aView, uint updateviewer)
     {
-        for (var io = a->first; io != null; io = io->next)
+        for (var io = self->first; io != null; io = io->next)
         {
             io->isCurrent = Inside(io, XPMin, YPMin, XPMax, YPMax);
         }
-        Updated(a, updateviewer);
+        Updated(self, updateviewer);
     }
-    internal static void AIS_InteractiveContext_ShiftSelect(AIS_InteractiveContext* a, uint updateviewer)
+    internal static void AIS_InteractiveContext_ShiftSelect(AIS_InteractiveContext* self, uint updateviewer)
     {
-        if (a->detected != null)
+        if (self->detected != null)
         {
-            a->detected->isCurrent ^= 1u;
+            self->detected->isCurrent ^= 1u;
         }
-        Updated(a, updateviewer);
+        Updated(self, updateviewer);
     }
-    internal static void AIS_InteractiveContext_ShiftSelect(AIS_InteractiveContext* a, int XPMin, int YPMin, int XPMax, int YPMax, Handle_V3d_View* aView, uint updateviewer)
+    internal static void AIS_InteractiveContext_ShiftSelect(AIS_InteractiveContext* self, int XPMin, int YPMin, int XPMax, int YPMax, Handle_V3d_View* aView, uint updateviewer)
     {
-        for (var io = a->first; io != null; io = io->next)
+        for (var io = self->first; io != null; io = io->next)
         {
             io->isCurrent ^= Inside(io, XPMin, YPMin, XPMax, YPMax);
         }
-        Updated(a, updateviewer);
+        Updated(self, updateviewer);
     }
-    internal static void AIS_InteractiveContext_InitCurrent(AIS_InteractiveContext* a)
+    internal static void AIS_InteractiveContext_InitCurrent(AIS_InteractiveContext* self)
     {
-        a->iterator = a->first;
-        while (a->iterator != null && a->iterator->isCurrent == 0u)
+        self->iterator = self->first;
+        while (self->iterator != null && self->iterator->isCurrent == 0u)
         {
-            a->iterator = a->iterator->next;
+            self->iterator = self->iterator->next;
         }
     }
-    internal static uint AIS_InteractiveContext_MoreCurrent(AIS_InteractiveContext* a)
+    internal static uint AIS_InteractiveContext_MoreCurrent(AIS_InteractiveContext* self)
     {
-        return (a->iterator != null) ? 1u : 0u;
+        return (self->iterator != null) ? 1u : 0u;
     }
-    internal static void AIS_InteractiveContext_UpdateCurrentViewer(AIS_InteractiveContext* a)
+    internal static void AIS_InteractiveContext_UpdateCurrentViewer(AIS_InteractiveContext* self)
     {
-        a->updates++;
+        self->updates++;
     }
-    internal static int AIS_InteractiveContext_OpenLocalContext(AIS_InteractiveContext* a, uint UseDisplayedObjects, uint AllowShapeDecomposition, uint AcceptEraseOfTemporary, uint BothViewers)
+    internal static int AIS_InteractiveContext_OpenLocalContext(AIS_InteractiveContext* self, uint UseDisplayedObjects, uint AllowShapeDecomposition, uint AcceptEraseOfTemporary, uint BothViewers)
     {
-        return ++a->localContext;
+        return ++self->localContext;
     }
-    internal static void AIS_InteractiveContext_ActivateStandardMode(AIS_InteractiveContext* a, TopAbs_ShapeEnum aStandardActivation)
+    internal static void AIS_InteractiveContext_ActivateStandardMode(AIS_InteractiveContext* self, TopAbs_ShapeEnum aStandardActivation)
     {
-        a->activeMode = aStandardActivation;
+        self->activeMode = aStandardActivation;
     }
 
     static uint Inside(AIS_InteractiveObject* io, int x1, int y1, int x2, int y2)
@@ -251,11 +251,11 @@ internal unsafe partial class Module1
         return (io->anchorX >= Math.Min(x1, x2) && io->anchorX <= Math.Max(x1, x2)
             && io->anchorY >= Math.Min(y1, y2) && io->anchorY <= Math.Max(y1, y2)) ? 1u : 0u;
     }
-    static void Updated(AIS_InteractiveContext* a, uint updateviewer)
+    static void Updated(AIS_InteractiveContext* self, uint updateviewer)
     {
         if (updateviewer == 1u)
         {
-            AIS_InteractiveContext_UpdateCurrentViewer(a);
+            AIS_InteractiveContext_UpdateCurrentViewer(self);
         }
     }
 }
