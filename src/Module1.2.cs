@@ -157,8 +157,8 @@ internal partial class Module1
         return (uint)*(int*)self;
     }
     /// <summary>
-    /// SpecialName marks this helper as an operator-like member, the same as Handle_ShapeFix_Wire_Init below. It assigns
-    /// aHandle to self through Handle_MMgt_TShared_Init and returns self.
+    /// SpecialName marks this helper as an operator-like member, the same as Handle_ShapeFix_Wire_Init below. It copies
+    /// aHandle into self through Handle_MMgt_TShared_Init and returns self.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     internal unsafe static Handle_ShapeFix_Root* Handle_ShapeFix_Root_Init(
@@ -176,7 +176,7 @@ internal partial class Module1
         return;
     }
     /// <summary>
-    /// Delegates to the ShapeFix_Root assignment, so wire handles share its reference handling.
+    /// Delegates to the ShapeFix_Root copy, so wire handles share its reference handling.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     internal unsafe static Handle_ShapeFix_Wire* Handle_ShapeFix_Wire_Init(

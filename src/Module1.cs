@@ -8,8 +8,8 @@ internal unsafe partial class Module1
         Handle_TGCADFunction_PolDriverByLabel* aHandle
     )
     {
-        // Assignment goes through the base driver-handle form after casting both sides; the typed
-        // handle is returned so assignments can chain. Every driver-handle pair below follows this
+        // Copying goes through the base driver-handle form after casting both sides; the typed
+        // handle is returned so copies can chain. Every driver-handle pair below follows this
         // shape.
         Handle_TFunction_Driver_Assign((Handle_TFunction_Driver*)self, (Handle_TFunction_Driver*)aHandle);
         return self;
@@ -303,7 +303,7 @@ internal unsafe partial class Module1
     )
     {
         // Copies the raw object pointer out of aHandle and hands it to Handle_Standard_Transient_Assign with the target handle;
-        // self itself is returned for chaining. The same pattern is used by Handle_Standard_Type_Assign, Handle_TGCADFunction_ArcDriverByLabel_Assign, Handle_TGCADFunction_BoxDriver_Assign, Handle_TGCADFunction_CirDriverByLabel_Assign, Handle_TGCADFunction_CliDriver_Assign,
+        // the handle is returned for chaining. The same pattern is used by Handle_Standard_Type_Assign, Handle_TGCADFunction_ArcDriverByLabel_Assign, Handle_TGCADFunction_BoxDriver_Assign, Handle_TGCADFunction_CirDriverByLabel_Assign, Handle_TGCADFunction_CliDriver_Assign,
         // Handle_TGCADFunction_DrafDriverByLabel_Assign, Handle_TGCADFunction_EliDriver_Assign, Handle_TGCADFunction_EliDriverByLabel_Assign and Handle_TGCADFunction_ExtCutDriverByLabel_Assign.
         Handle_Standard_Transient_Assign((Handle_Standard_Transient*)self, Handle_Standard_Transient_Access((Handle_Standard_Transient*)aHandle));
 
@@ -331,7 +331,7 @@ internal unsafe partial class Module1
         Handle_Geom_TrimmedCurve* aHandle
     )
     {
-        // Trimmed-curve assignment steps up one level to bounded curve, which in turn steps up to
+        // Trimmed-curve copy steps up one level to bounded curve, which in turn steps up to
         // curve in Handle_Geom_BoundedCurve_Init.
         Handle_Geom_BoundedCurve_Init((Handle_Geom_BoundedCurve*)self, (Handle_Geom_BoundedCurve*)aHandle);
         return self;

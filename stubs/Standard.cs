@@ -253,8 +253,8 @@ internal unsafe partial class Module1
         MMgt_TShared_Delete((MMgt_TShared*)self);
     }
 
-    // Destructors of objects that nothing in the project creates and the stand-in gives no state:
-    // they have nothing to release.
+    // Destructors, and the Clear and Destroy that collections' destructors call, of objects that
+    // nothing in the project creates and the stand-in gives no state: they have nothing to release.
     internal static void XSControl_Reader_Release(XSControl_Reader* self) { }
     internal static void BRepBuilderAPI_MakeShape_Release(BRepBuilderAPI_MakeShape* self) { }
     internal static void BRepLib_MakeShape_Release(BRepLib_MakeShape* self) { }
