@@ -802,7 +802,7 @@ internal unsafe partial class Module1
         Handle_TFunction_Driver_Release((Handle_TFunction_Driver*)self);
     }
     
-    internal static gp_Vec* gp_Vec_Multiply(gp_Vec* result, double Scalar, gp_Vec* V)
+    internal static gp_Vec* gp_Vec_op_Multiply(gp_Vec* result, double Scalar, gp_Vec* V)
     {
         // Arguments go to gp_Vec_Multiplied as V, result, Scalar; the product lands in result, which is returned so calls
         // can chain.

@@ -78,7 +78,7 @@ public unsafe class GeometryTests
     {
         gp_Vec v, scaled;
         Module1.gp_Vec_Init(&v, 1, 2, 3);
-        Assert.True(Module1.gp_Vec_Multiply(&scaled, 2, &v) == &scaled);
+        Assert.True(Module1.gp_Vec_op_Multiply(&scaled, 2, &v) == &scaled);
         Assert.Equal(new double[] { 2, 4, 6 }, Xyz(&scaled));
 
         gp_Pln plane;
